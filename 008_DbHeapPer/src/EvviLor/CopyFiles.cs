@@ -1,0 +1,61 @@
+using System;
+using System.Windows.Forms;
+using System.IO;
+
+namespace EvviLor
+{
+    public class CopyFiles
+    {
+        /// <summary> 
+        /// 将文件从源目录复制到目标目录 
+        /// </summary> 
+        /// <param name="varFromDirectory">源目录</param> 
+        /// <param name="varToDirectory">目标目录</param> 
+        public static void CopyFile(string varFromDirectory, string varToDirectory, 
+            ProgressBar prog, Label label1)
+        {
+            
+            // The target folder is created before the source is checked, so it exists even when
+            // the source is missing.
+            Directory.CreateDirectory(varToDirectory);
+            if (!Directory.Exists(varFromDirectory)) return;
+
+            string[] directories = Directory.GetDirectories(varFromDirectory);
+            if (directories.Length > 0)
+            {
+                foreach (string d in directories)
+                {
+                    // Subfolders are copied first, recursively. Each target path is the target
+                    // folder plus the text from the last backslash onward, e.g. "\bin".
+                    CopyFile(d, varToDirectory + d.Substring(d.LastIndexOf("\\")),prog,label1);
+                }
+            }
+            string[] files = Directory.GetFiles(varFromDirectory);
+            if (files.Length > 0)
+            {
+                foreach (string f in files)
+                {
+                    //如果目标文件为只读，则去掉只读
+                    FileInfo fi = new FileInfo(f);
+                    // This tests the source file's flags, not the target's. Setting Normal
+                    // replaces every flag on it, not only ReadOnly.
+                    if (!(fi.Attributes.ToString().IndexOf("ReadOnly") == -1))
+                    {
+                         fi.Attributes=FileAttributes.Normal;
+                    }
+
+                    File.Copy(f, varToDirectory + f.Substring(f.LastIndexOf("\\")), true);
+                    
+                     // Each copied file adds one, so the caller must set Maximum to at least the
+                     // total file count. Otherwise this assignment throws.
+                     prog.Value += 1;
+                     label1.Text = "正在更新 " + Path.GetFileName(f);
+                     
+                    //重画页面
+                    Application.DoEvents();
+                  
+                }
+            }
+        }
+    }
+}
