@@ -20,7 +20,7 @@ namespace JMService
             {
                 foreach (string d in directories)
                 {
-                    CopyFile(d, varToDirectory + d.Substring(d.LastIndexOf("\\")));
+                    CopyFile(d, varToDirectory + "\\" + Path.GetFileName(d));
                 }
             }
             //复制文件
@@ -34,7 +34,7 @@ namespace JMService
                     // the source's flag is cleared first.
                     if (fileInfo.Attributes.ToString().IndexOf("ReadOnly") != -1)
                         fileInfo.Attributes = FileAttributes.Normal;
-                    File.Copy(s, varToDirectory + s.Substring(s.LastIndexOf("\\")), true);
+                    File.Copy(s, varToDirectory + "\\" + Path.GetFileName(s), true);
                 }
             }
         }

@@ -41,7 +41,7 @@ namespace JMService
             string _value = System.Reflection.Assembly.GetExecutingAssembly().Location;
             // Drops the file name and keeps the executable's folder with no trailing backslash, so
             // callers append "\\name".
-            _value = _value.Substring(0,_value.LastIndexOf('\\'));  
+            _value = Path.GetDirectoryName(_value);
             object _tab=((object)_value);
             // OnStart must return promptly to the service control manager, so the polling loop
             // runs on its own thread.
@@ -107,10 +107,9 @@ namespace JMService
                                     string _sqpath = XmlHelp.ReadFile(_tab, "BackUpInfo.xml", "BackInfo/add[@key='MPHappendix']", "value");//授权文件
 
                                     // CopyFile copies a folder. For example, "D:\\Cert" becomes
-                                    // _outpath + "\\Cert", because the substring keeps the leading
-                                    // backslash.
-                                    CopyFiles.CopyFile(_mlpath, _outpath + _mlpath.Substring(_mlpath.LastIndexOf('\\')));//复制版权证书
-                                    CopyFiles.CopyFile(_sqpath, _outpath + _sqpath.Substring(_sqpath.LastIndexOf('\\')));// 复制授权文件
+                                    // _outpath + "\\Cert".
+                                    CopyFiles.CopyFile(_mlpath, _outpath + "\\" + Path.GetFileName(_mlpath));//复制版权证书
+                                    CopyFiles.CopyFile(_sqpath, _outpath + "\\" + Path.GetFileName(_sqpath));// 复制授权文件
                                    
                                     // The date and marker are written only after every copy
                                     // succeeds. Any exception skips them and leaves BiaoJi at "1",
