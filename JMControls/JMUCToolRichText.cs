@@ -1,0 +1,119 @@
+using System;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+
+namespace JMControls
+{
+    /// <summary>
+    /// A rich-text editor (Richtextbox, FontSize points, background nrBackColor, border TranStyle)
+    /// under a toolbar for font, colour, bold, italic and underline of the selection. TranBack lets
+    /// the toolbar show the parent's background. DYYL shows a print preview of the text under a
+    /// header of theme (Dc_zt), date (Dc_rq), type (Dc_type), mood (Dc_xq) and weather (Dc_tq).
+    /// </summary>
+    public class JMUCToolRichText : UserControl
+    {
+        private readonly RichTextBox rich = new RichTextBox { Dock = DockStyle.Fill };
+        private readonly ToolStrip bar = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, RenderMode = ToolStripRenderMode.System };
+        private bool tranBack;
+        private int printed;
+
+        public JMUCToolRichText()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            bar.Items.Add(new ToolStripButton("字体", null, (s, e) =>
+            {
+                using (FontDialog d = new FontDialog { Font = rich.SelectionFont ?? rich.Font })
+                    if (d.ShowDialog() == DialogResult.OK) rich.SelectionFont = d.Font;
+            }));
+            bar.Items.Add(new ToolStripButton("颜色", null, (s, e) =>
+            {
+                using (ColorDialog d = new ColorDialog { Color = rich.SelectionColor })
+                    if (d.ShowDialog() == DialogResult.OK) rich.SelectionColor = d.Color;
+            }));
+            AddStyle("B", FontStyle.Bold);
+            AddStyle("I", FontStyle.Italic);
+            AddStyle("U", FontStyle.Underline);
+            Controls.Add(rich);
+            Controls.Add(bar);
+        }
+
+        private void AddStyle(string text, FontStyle style)
+        {
+            bar.Items.Add(new ToolStripButton(text, null, (s, e) =>
+            {
+                Font f = rich.SelectionFont ?? rich.Font;
+                rich.SelectionFont = new Font(f, f.Style ^ style);
+            }) { Font = new Font(bar.Font, style) });
+        }
+
+        public RichTextBox Richtextbox
+        {
+            get { return rich; }
+        }
+
+        public string Dc_rq { get; set; }
+        public string Dc_tq { get; set; }
+        public string Dc_type { get; set; }
+        public string Dc_xq { get; set; }
+        public string Dc_zt { get; set; }
+
+        public int FontSize
+        {
+            get { return (int)rich.Font.Size; }
+            set { rich.Font = new Font(rich.Font.FontFamily, value); }
+        }
+
+        public Color nrBackColor
+        {
+            get { return rich.BackColor; }
+            set { rich.BackColor = value; }
+        }
+
+        public bool TranBack
+        {
+            get { return tranBack; }
+            set { tranBack = value; bar.BackColor = value ? Color.Transparent : SystemColors.Control; }
+        }
+
+        public BorderStyle TranStyle
+        {
+            get { return rich.BorderStyle; }
+            set { rich.BorderStyle = value; }
+        }
+
+        public void DYYL()
+        {
+            using (PrintDocument doc = new PrintDocument())
+            using (PrintPreviewDialog dlg = new PrintPreviewDialog { Document = doc, Width = 800, Height = 600 })
+            {
+                doc.BeginPrint += (s, e) => printed = 0;
+                doc.PrintPage += PrintPage;
+                dlg.ShowDialog(this);
+            }
+        }
+
+        private void PrintPage(object sender, PrintPageEventArgs e)
+        {
+            Rectangle m = e.MarginBounds;
+            float y = m.Top;
+            if (printed == 0)
+            {
+                using (Font big = new Font(rich.Font.FontFamily, 14, FontStyle.Bold))
+                {
+                    e.Graphics.DrawString(Dc_zt, big, Brushes.Black, new RectangleF(m.Left, y, m.Width, 30), new StringFormat { Alignment = StringAlignment.Center });
+                    y += 34;
+                }
+                e.Graphics.DrawString(string.Format("日期：{0}    类型：{1}    心情：{2}    天气：{3}", Dc_rq, Dc_type, Dc_xq, Dc_tq), rich.Font, Brushes.Black, m.Left, y);
+                y += rich.Font.GetHeight(e.Graphics) * 2;
+            }
+            string rest = rich.Text.Substring(printed);
+            int chars, lines;
+            SizeF area = new SizeF(m.Width, m.Bottom - y);
+            e.Graphics.MeasureString(rest, rich.Font, area, StringFormat.GenericTypographic, out chars, out lines);
+            e.Graphics.DrawString(rest.Substring(0, chars), rich.Font, Brushes.Black, new RectangleF(new PointF(m.Left, y), area), StringFormat.GenericTypographic);
+            printed += chars;
+            e.HasMorePages = chars > 0 && printed < rich.Text.Length;
+        }
+    }
+}
