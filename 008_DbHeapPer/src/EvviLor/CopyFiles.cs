@@ -25,9 +25,8 @@ namespace EvviLor
             {
                 foreach (string d in directories)
                 {
-                    // Subfolders are copied first, recursively. Each target path is the target
-                    // folder plus the text from the last backslash onward, e.g. "\bin".
-                    CopyFile(d, varToDirectory + d.Substring(d.LastIndexOf("\\")),prog,label1);
+                    // Subfolders are copied first, recursively, each into the target folder under its own name.
+                    CopyFile(d, varToDirectory + "\\" + Path.GetFileName(d),prog,label1);
                 }
             }
             string[] files = Directory.GetFiles(varFromDirectory);
@@ -44,7 +43,7 @@ namespace EvviLor
                          fi.Attributes=FileAttributes.Normal;
                     }
 
-                    File.Copy(f, varToDirectory + f.Substring(f.LastIndexOf("\\")), true);
+                    File.Copy(f, varToDirectory + "\\" + Path.GetFileName(f), true);
                     
                      // Each copied file adds one, so the caller must set Maximum to at least the
                      // total file count. Otherwise this assignment throws.
