@@ -7,15 +7,16 @@ namespace JMControls
 {
     /// <summary>
     /// A rich-text editor (Richtextbox, FontSize points, background nrBackColor, border TranStyle)
-    /// under a toolbar for font, colour, bold, italic and underline of the selection. TranBack lets
-    /// the toolbar show the parent's background. DYYL shows a print preview of the text under a
+    /// under a toolbar for font, colour, bold, italic and underline of the selection. While TranBack
+    /// is false the text area is plain white instead of nrBackColor. DYYL shows a print preview of the text under a
     /// header of theme (Dc_zt), date (Dc_rq), type (Dc_type), mood (Dc_xq) and weather (Dc_tq).
     /// </summary>
     public class JMUCToolRichText : UserControl
     {
         private readonly RichTextBox rich = new RichTextBox { Dock = DockStyle.Fill };
         private readonly ToolStrip bar = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, RenderMode = ToolStripRenderMode.System };
-        private bool tranBack;
+        private bool tranBack = true;
+        private Color nrBack = SystemColors.Window;
         private int printed;
 
         public JMUCToolRichText()
@@ -66,14 +67,14 @@ namespace JMControls
 
         public Color nrBackColor
         {
-            get { return rich.BackColor; }
-            set { rich.BackColor = value; }
+            get { return nrBack; }
+            set { nrBack = value; TranBack = tranBack; }
         }
 
         public bool TranBack
         {
             get { return tranBack; }
-            set { tranBack = value; bar.BackColor = value ? Color.Transparent : SystemColors.Control; }
+            set { tranBack = value; rich.BackColor = value ? nrBack : Color.White; }
         }
 
         public BorderStyle TranStyle
