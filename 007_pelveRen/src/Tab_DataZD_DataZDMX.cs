@@ -1,3 +1,4 @@
+using DbHeapPer;
 using System;
 using System.Data;
 

@@ -1,3 +1,4 @@
+using DbHeapPer;
 namespace pelveRen
 {
     public class Tab_shiyongzongshu_shiyong
