@@ -16,7 +16,7 @@ namespace norneto
     /// </summary>
     public enum ClikeType
     {
-        Add, Update, Delete, Copy, Chuli, chakan, Daochu, Print, jians1, jians2, DaoRu, DiaryType, History, LeiBie, WHK, TRHK, AssetsADD, XMWH, ZZWH, STQH
+        Add, Update, Delete, Copy, Chuli, chakan, Daochu, Print, jians1, jians2, DaoRu, DiaryType, History, LeiBie, WHK, TRHK, AssetsADD, XMWH, ZZWH, STQH, Edit_Shows, Close_Form, Search, Select
     }
     /// <summary>
     /// 数据传输标记数据类

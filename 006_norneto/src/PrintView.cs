@@ -304,7 +304,7 @@ namespace norneto
                 // total can come out under the true drawn width.
                 iw += (int)g.MeasureString(str[i].ToString(), font, orgin, format).Width;
                 if (iw > w)
-                    return i - 1;
+                    return i;
             }
             return str.Length;
         }
@@ -412,10 +412,7 @@ namespace norneto
                                         if (st.Length > count)
                                         {
                                             // Each Substring call drops one chunk that fits, and
-                                            // rc counts the chunks after the first. If getCount
-                                            // returns 0, or -1 for a column narrower than one
-                                            // character, Substring does not advance the text or
-                                            // throws.
+                                            // rc counts the chunks after the first.
                                             st = st.Substring(count);
                                             count = getCount(st, e.Graphics, RowHeadFont, _dgv[dgvindex].Columns[i].Width);
                                             rc++;

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Data;
 using System.Data.OleDb;
+using DbHeapPer;
 
 namespace norneto
 {

@@ -3,11 +3,11 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using dal;
+using DbHeapPer;
 using System.IO;
 using System.IO.Compression;
 using System.Threading;
 using System.Xml;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Drawing.Imaging;
 
 
