@@ -417,9 +417,9 @@ namespace xtfw
         private string FaEmail(string shoujianren)
         {
             MailDAL smd = new MailDAL();
-            // The mailbox row is re-read by mailID on every send. Only Email and MailName are
-            // passed through JieMiTransform; MailPwd and the server columns are read as stored.
-            DataTable dt2 = new VIPgongneng().JieMiTransform(smd.SelectEmail("where mailID='" + jm_cbox_FEmail.SelectedValue.ToString().Replace("'", "''") + "'"), "Email", "MailName", "", "", "");
+            // The mailbox row is re-read by mailID on every send. Email, MailName and MailPwd are
+            // passed through JieMiTransform; the server columns are read as stored.
+            DataTable dt2 = new VIPgongneng().JieMiTransform(smd.SelectEmail("where mailID='" + jm_cbox_FEmail.SelectedValue.ToString().Replace("'", "''") + "'"), "Email", "MailName", "MailPwd", "", "");
             // The local faname holds the sender address and hides the field of the same name,
             // which holds the sender's display name typed by the user.
             string faname = dt2.Rows[0]["Email"].ToString();
@@ -573,8 +573,8 @@ namespace xtfw
             fclassname = "rm.Frm_lianxirenadd";
             fcsxlmc = "rm.dll";
             obj = new object[] { "", false };
-            FrmTQ ftq = new FrmTQ(strsql, xianshimingzi, tableshuxin, tableshuxin1, sssx, gdtableming, fclassname, fcsxlmc, obj);
-            ftq.ClickGD += new FrmTQ.HandelGD(ftq_ClickGD);
+            KnowledgePicker ftq = new KnowledgePicker(strsql, xianshimingzi, tableshuxin, tableshuxin1, sssx, gdtableming, fclassname, fcsxlmc, obj);
+            ftq.ClickGD += new KnowledgePicker.HandelGD(ftq_ClickGD);
             ftq.ShowDialog();
         }
         /// <summary>

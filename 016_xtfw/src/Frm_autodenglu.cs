@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using dal;
+using DbHeapPer;
 using norneto;
 namespace xtfw
 {
@@ -169,7 +170,7 @@ namespace xtfw
             DataTable dt = user.UserFill("*", "where bianhao='" + jm_combox_name.SelectedValue.ToString().Replace("'", "''") + "'");
             if (dt.Rows.Count == 0)
                 return;
-            Encryptor jj = new Encryptor();
+            jiajiemi jj = new jiajiemi();
             string mm;
             mm = jj.jiemi(dt.Rows[0]["dengluPwd"].ToString()); 
             if (mm != this.jm_txt_pswrd.Text.Trim())

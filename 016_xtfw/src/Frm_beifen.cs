@@ -51,7 +51,7 @@ namespace xtfw
                 {
                     // A path already ending in JMDATA is stepped up to its parent so the backup
                     // still lands in parent\JMDATA, e.g. D:\bak\JMDATA becomes D:\bak.
-                    tempPath = tempPath.Substring(0, tempPath.LastIndexOf('\\'));
+                    tempPath = tempPath.Substring(0, tempPath.LastIndexOfAny(new[] { '\\', '/' }));
                     if (MessageBox.Show("备份文件已存在，是否覆盖？", "系统提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                     {
                         return;
@@ -89,12 +89,12 @@ namespace xtfw
             // progressBar1.Maximum is 6, one per step. Adding a step needs a larger Maximum, or
             // setting Value past it throws.
             progressBar1.Value += 1;
-            norneto.CopyFiles.CopyFile(p + "\\Diary", tempPath + "\\Diary");
+            EvviLor.CopyFiles.CopyFile(p + "\\Diary", tempPath + "\\Diary");
             progressBar1.Value += 1;
-            norneto.CopyFiles.CopyFile(p + "\\Mbglfujian", tempPath + "\\Mbglfujian");
+            EvviLor.CopyFiles.CopyFile(p + "\\Mbglfujian", tempPath + "\\Mbglfujian");
             progressBar1.Value += 1;
             
-            norneto.CopyFiles.CopyFile(p + "\\Sound", tempPath + "\\Sound");
+            EvviLor.CopyFiles.CopyFile(p + "\\Sound", tempPath + "\\Sound");
             progressBar1.Value += 1;
             //拷贝XML配置文件
             copyxml(p, tempPath);
@@ -104,9 +104,9 @@ namespace xtfw
             string file1 = mp.selectmp("MPHlore");
             string file2 = mp.selectmp("MPHappendix");
             // Each folder is copied under its last path segment, e.g. C:\mail\lore becomes
-            // tempPath\lore, because Substring keeps the leading backslash.
-            norneto.CopyFiles.CopyFile(file1, tempPath + file1.Substring(file1.LastIndexOf('\\')));
-            norneto.CopyFiles.CopyFile(file2, tempPath + file2.Substring(file2.LastIndexOf('\\')));
+            // tempPath\lore, because Substring keeps the leading separator.
+            EvviLor.CopyFiles.CopyFile(file1, tempPath + file1.Substring(file1.LastIndexOfAny(new[] { '\\', '/' })));
+            EvviLor.CopyFiles.CopyFile(file2, tempPath + file2.Substring(file2.LastIndexOfAny(new[] { '\\', '/' })));
             progressBar1.Value += 1;
             //记录备份路径
             BossDAL b = new BossDAL();

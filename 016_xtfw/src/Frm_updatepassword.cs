@@ -50,7 +50,7 @@ namespace xtfw
         private void jm_btn_z_Click(object sender, EventArgs e)
         {
             dal.User Bu = new dal.User();
-            Encryptor jj = new Encryptor();
+            norneto.jiajiemi jj = new norneto.jiajiemi();
             // The stored password is encrypted, so the typed old password is encrypted before
             // comparing. Administrators still need the selected account's old password.
             if (Bu.GetName("dengluPwd", "where bianhao='" + SqlText(jm_combox_usename.SelectedValue.ToString()) + "'") != jj.jiami(jm_txt_jiu.Text.Trim()))

@@ -37,7 +37,7 @@ namespace xtfw
                 }
                 string ybianhao = dt.Rows[0]["bianhao"].ToString();
                 string user = dt.Rows[0]["YongName"].ToString();
-                Encryptor p = new Encryptor();
+                jiajiemi p = new jiajiemi();
                 string pwd = p.jiemi(dt.Rows[0]["dengluPwd"].ToString());
                 // The inputs are trimmed before comparing, but the stored values are not.
                 if (user != jm_txt_name.Text.Trim())

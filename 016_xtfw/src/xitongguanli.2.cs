@@ -22,7 +22,11 @@ namespace xtfw
             add { SkinChanged += value; }
             remove { SkinChanged -= value; }
         }
-        private System.ComponentModel.IContainer components = null;
+        // Shared by the handlers of all four parts (see the constructor for shijian).
+        private static string shijian;
+        private static string countryId;
+        private static string shengzhouid;
+        private static int editrowindex;
         public xitongguanli()
         {
             InitializeComponent();
@@ -128,9 +132,8 @@ namespace xtfw
             string[] skins = Directory.GetDirectories(Application.StartupPath + "\\JMSkins");
             foreach (string skin in skins)
             {
-                string[] parts = skin.Split('\\');
                 // Each skin is named after its folder, the last segment of the path.
-                this.jmCboSkin.Items.Add(parts[parts.Length - 1]);
+                this.jmCboSkin.Items.Add(Path.GetFileName(skin));
             }
             this.jmCboSkin.Text = DebugFoldClass.Dqskin;
             this.jmComboBox1.SelectedValue = Dtrh.Rows[0]["moneyID"].ToString();
@@ -230,11 +233,11 @@ namespace xtfw
         {
             if (bl)
             {
-                AutoStartManager.QD(true);
+                KaiJiQD.QD(true);
             }
             else
             {
-                AutoStartManager.QD(false);
+                KaiJiQD.QD(false);
             }
         }
 

@@ -477,7 +477,7 @@ namespace xtfw
         /// </summary>
         private void Fillyouxiangdgv()
         {
-            Encryptor jm = new Encryptor();
+            jiajiemi jm = new jiajiemi();
             jm_dgv_youxiang.Rows.Clear();
             MailDAL MD = new MailDAL();
             DataTable dt = MD.SelectEmail("");

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using dal;
+using DbHeapPer;
 using norneto;
 using JMControls;
 using System.Drawing;
@@ -44,7 +45,7 @@ namespace xtfw
             else
             {
                 MailDAL mdal = new MailDAL();
-                Encryptor jjm = new Encryptor();
+                jiajiemi jjm = new jiajiemi();
                 // A zero count for this mailID means a new record; any other count is treated as
                 // an edit of the existing one.
                 if (mdal.SelectEmail("count(*)", "where mailID='" + jm_txt_bianhao.Text.Replace("'", "''") + "'") == "0")

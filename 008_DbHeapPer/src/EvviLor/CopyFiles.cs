@@ -6,6 +6,14 @@ namespace EvviLor
 {
     public class CopyFiles
     {
+        /// <summary>
+        /// 不显示进度的文件夹复制(数据备份、恢复用)
+        /// </summary>
+        public static void CopyFile(string varFromDirectory, string varToDirectory)
+        {
+            CopyFile(varFromDirectory, varToDirectory, new ProgressBar { Maximum = int.MaxValue }, new Label());
+        }
+
         /// <summary> 
         /// 将文件从源目录复制到目标目录 
         /// </summary> 
