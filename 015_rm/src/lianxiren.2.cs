@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using norneto;
 using dal;
+using DbHeapPer;
 
 namespace rm
 {
@@ -187,7 +188,7 @@ namespace rm
                 MessageBox.Show("请选择所要删除的数据！");
                 return;
             }
-            ConfirmDeleteForm frm = new ConfirmDeleteForm(new SelectDGV().selectdgv(jm_dgv), DRType.好友);
+            ConfirmDeleteForm frm = new ConfirmDeleteForm(new SelectDGV().selectdgv(jm_dgv), DRType.联系人);
             frm.ShowDialog();
             if (string.IsNullOrEmpty(frm.deleteid))
             {
@@ -317,6 +318,30 @@ namespace rm
             Frm_renmaishuxing frm = new Frm_renmaishuxing(((DataGridView)jm_dgv).SelectedRows[0].Cells["linkmanID"].Value.ToString(), "");
             frm.ShowDialog();
             RiZhiGuanLi.RiZhi("好友人脉属性");
+        }
+        //好友右键菜单
+        private void rk_lianxiren_MenueClike(string labname, string tiaojian, string neirong)
+        {
+            switch (labname)
+            {
+                case "jm_btn_select": selectlxr(tiaojian, neirong);
+                    break;
+                case "tlsp_tianjiachengyuan": tianjiachengyuan();
+                    break;
+                case "tlsp_renmaiquan": renmaiquan();
+                    break;
+                case "tlsp_renmaishuxing": renmaishuxing();
+                    break;
+            }
+        }
+        //双击查看相关目标/任务
+        private void jm_dgv_Target_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            XiangXi.Show(jm_dgv_Target, e.RowIndex, "目标");
+        }
+        private void jm_dgv_task_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            XiangXi.Show(jm_dgv_task, e.RowIndex, "任务");
         }
 
         //TreeView过滤条件
@@ -463,7 +488,7 @@ namespace rm
             if (tiaojian == "guanxi")
             {
                 DataZDMX zdmx = new DataZDMX();
-                DataTable dt = zdmx.FillZD("联系人友好度", "and DataZDMX.name like'%" + neirong + "%'", false);
+                DataTable dt = zdmx.FillZD("好友友好度", "and DataZDMX.name like'%" + neirong + "%'", false);
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     zdmxid += "'" + dt.Rows[i]["mxID"].ToString() + "',";
@@ -476,7 +501,7 @@ namespace rm
             else if (tiaojian == "zhongyaoxing")
             {
                 DataZDMX zdmx = new DataZDMX();
-                DataTable dt = zdmx.FillZD("联系人重要度", "and DataZDMX.name like'%" + neirong + "%'", false);
+                DataTable dt = zdmx.FillZD("好友重要度", "and DataZDMX.name like'%" + neirong + "%'", false);
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     zdmxid += "'" + dt.Rows[i]["mxID"].ToString() + "',";
@@ -493,13 +518,14 @@ namespace rm
                 {
                     if (i == 0)
                     {
-                        and = "and " + strs[i] + " like'%" + neirong + "%'";
+                        and = "and (" + strs[i] + " like'%" + neirong + "%'";
                     }
                     else
                     {
                         and += " or " + strs[i] + " like'%" + neirong + "%'";
                     }
                 }
+                and += ")";
             }
             if (and != "")
             {

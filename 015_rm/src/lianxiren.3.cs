@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using norneto;
 using JMControls;
 using dal;
-using ChnCharInfo;
 
 namespace rm
 {
@@ -118,7 +117,7 @@ namespace rm
                     daoru();
                     break;
                 case "tlsp_daochu":
-                    FrmDC fdc = new FrmDC(this.jm_dgv,DRType.人脉);
+                    FrmDC fdc = new FrmDC(this.jm_dgv,DRType.联系人);
                     fdc.ShowDialog();
                     break;
              }
@@ -126,7 +125,7 @@ namespace rm
 
         private void daoru()
         {
-            FrmDR Frm = new FrmDR(DRType.人脉);
+            FrmDR Frm = new FrmDR(DRType.联系人);
             if (Frm.ShowDialog() == DialogResult.Yes)
             {
                 FillTV();

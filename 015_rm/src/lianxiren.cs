@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using norneto;
 using dal;
-using com.mymd.chnchar;
 using JMControls;
 namespace rm
 {

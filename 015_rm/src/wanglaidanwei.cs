@@ -311,7 +311,7 @@ namespace rm
                     daoru();
                     break;
                 case "tlsp_daochu":
-                    norneto.FrmDC dc = new norneto.FrmDC(jm_dgv, norneto.DRType.WLDWInFO);
+                    norneto.FrmDC dc = new norneto.FrmDC(jm_dgv, norneto.DRType.往来单位);
                     dc.ShowDialog();
                     break;
             }
@@ -591,7 +591,7 @@ namespace rm
         {
             string path = Application.StartupPath + "\\WangLaiDanWei.xml";
             //获得有效的TabPage里的panel的Name
-            string TabPageName = norneto.XmlHelper.Read(path, "/WangLaiDanWei", "");
+            string TabPageName = DbHeapPer.XmlHelper.Read(path, "/WangLaiDanWei", "");
             // The XML value is a comma-separated list of names. Only entries starting with "T" are
             // treated as tab-page names.
             string[] CZdmxpanel = TabPageName.TrimEnd(',').Split(',');
@@ -611,7 +611,7 @@ namespace rm
                 for (int n = 0; n < panelName.Count; n++)
                 {
                     //根据名字目标值读取XML结点
-                    labelText = norneto.XmlHelper.Read(path, "/WangLaiDanWei/TabControl[@Tname='" + panelName[n].ToString() +
+                    labelText = DbHeapPer.XmlHelper.Read(path, "/WangLaiDanWei/TabControl[@Tname='" + panelName[n].ToString() +
                         "']/Panel[@Pname='P" + this.jm_dgv.Columns[i].Name + "']/Label", "Ltxt");
                     if (labelText != "")
                     {
@@ -680,7 +680,7 @@ namespace rm
             else
             {
                 dal.SelectDGV sd = new dal.SelectDGV();
-                norneto.ConfirmDeleteForm ft = new norneto.ConfirmDeleteForm(sd.selectdgv(jm_dgv), norneto.DRType.WLDWInFO);
+                norneto.ConfirmDeleteForm ft = new norneto.ConfirmDeleteForm(sd.selectdgv(jm_dgv), norneto.DRType.往来单位);
                 ft.ShowDialog();
                 // An empty deleteid means the user cancelled the confirmation.
                 if (string.IsNullOrEmpty(ft.deleteid))
@@ -856,13 +856,14 @@ namespace rm
                 {
                     if (i == 0)
                     {
-                        sqlwhere = "and kehu." + tj[i] + " like'%" + neirong + "%'";
+                        sqlwhere = "and (kehu." + tj[i] + " like'%" + neirong + "%'";
                     }
                     else
                     {
                         sqlwhere = sqlwhere + " or kehu." + tj[i] + " like'%" + neirong + "%'";
                     }
                 }
+                sqlwhere += ")";
             }
             if (sqlwhere != "")
             {
@@ -871,12 +872,29 @@ namespace rm
                 norneto.RiZhiGuanLi.RiZhi("往来单位检索");
             }
         }
+        //右键菜单检索
+        private void rk_wanglaidanwei_MenueClike(string labname, string tiaojian, string neirong)
+        {
+            if (labname == "jm_btn_select")
+            {
+                selectlxr(tiaojian, neirong);
+            }
+        }
+        //双击查看相关目标/任务
+        private void jm_dgv_Target_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            XiangXi.Show(jm_dgv_Target, e.RowIndex, "目标");
+        }
+        private void jm_dgv_task_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            XiangXi.Show(jm_dgv_task, e.RowIndex, "任务");
+        }
         #endregion
 
         #region 导入
         private void daoru()
         {
-            norneto.FrmDR fd = new norneto.FrmDR(norneto.DRType.WLDWInFO);
+            norneto.FrmDR fd = new norneto.FrmDR(norneto.DRType.往来单位);
             // Only a Yes result reloads the tree and clears the grid. The user then searches again
             // to see the imported rows.
             if (fd.ShowDialog() == DialogResult.Yes)

@@ -54,7 +54,7 @@ namespace dal
         public string autoid()
         {
             object max = Db().ExecuteScalar("select max(Userid) from Userinfo");
-            return (max == null ? 1 : Convert.ToInt64(max) + 1).ToString();
+            return (max == null || max == DBNull.Value ? 1 : Convert.ToInt64(max) + 1).ToString();
         }
     }
 }
