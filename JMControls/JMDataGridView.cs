@@ -45,6 +45,14 @@ namespace JMControls
             e.Handled = true;
         }
 
+        /// <summary>The edit box cannot take the designers' transparent row colour: it gets it opaque.</summary>
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            DataGridViewCell c = this[e.ColumnIndex, e.RowIndex];
+            if (c.InheritedStyle.BackColor.A < 255) c.Style.BackColor = Color.FromArgb(255, c.InheritedStyle.BackColor);
+            base.OnCellBeginEdit(e);
+        }
+
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             base.OnCellFormatting(e);

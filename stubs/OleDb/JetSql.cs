@@ -22,6 +22,7 @@ namespace System.Data.OleDb
             s = Regex.Replace(s, @"^\s*delete\s+\*\s+from\b", "delete from", I);
             s = Regex.Replace(s, @"^\s*create\s+proc(?:edure)?\b", "create view", I);
             s = Regex.Replace(s, @"@\w+", "?");
+            s = Regex.Replace(s, @"(?<=[=<>]\s*\d+)(?=(and|or)\b)", " ", I);
             if (Regex.IsMatch(s, @"^\s*(create\s+table|alter\s+table)\b", I))
             {
                 s = Regex.Replace(s, @"\b(autoincrement|counter)(\s+primary\s+key)?", "integer primary key autoincrement", I);

@@ -75,6 +75,7 @@ namespace DbHeapPer.Tests
             Assert.Equal(DBNull.Value, dt.Rows[0]["Age"]);
             Assert.Equal("2,2024,3,0,0012", string.Join(",", dt.Rows[0]["L"], dt.Rows[0]["Y"], dt.Rows[0]["M"], dt.Rows[0]["code"], dt.Rows[0]["sssf"]));
             Assert.Equal("2,12", dt.Rows[1]["ID"] + "," + dt.Rows[1]["M"]);
+            Assert.Equal("1", db.ExecuteScalar("select count(*) from T where len(ming)=2and nm like'张%'").ToString());
             Assert.Equal("1", db.ExecuteScalar("select count(*) from T where len(Age)=@p0 and nm like @p1", new List<OleDbParameter> { new OleDbParameter("@p0", 2), new OleDbParameter("@p1", "李%") }).ToString());
         }
 

@@ -199,6 +199,42 @@ namespace Xtfw.Tests
         }
 
         [Fact]
+        public void DictionaryEntriesAreAddedRenamedAndDeletedOnlyWhenUnusedAndUnique()
+        {
+            var f = Show(new Frm_shujuzidian(""));
+            Call(f, "toolStripButton_Click", F<ToolStripButton>(f, "tlsp_zhongyaoxing"), EventArgs.Empty);
+            var g = F<DataGridView>(f, "jm_dgv");
+            Call(f, "insertsjzd");
+            int r = g.Rows.Count - 1;
+            string id = g.Rows[r].Cells["mxID"].Value.ToString();
+            Edit(f, "jm_dgv_CellBeginEdit", "jm_dgv_CellEndEdit", g, r, "name", "核心");
+            Assert.Equal("核心", new DataZDMX().selectsjzd("name", "where mxID='" + id + "'"));
+
+            // A second entry of the same name is refused and its name cleared; no third row while one is unnamed.
+            Call(f, "insertsjzd");
+            int r2 = g.Rows.Count - 1;
+            string id2 = g.Rows[r2].Cells["mxID"].Value.ToString();
+            Edit(f, "jm_dgv_CellBeginEdit", "jm_dgv_CellEndEdit", g, r2, "name", "核心");
+            Assert.Equal("0", new DataZDMX().selectsjzd("count(*)", "where mxID='" + id2 + "'"));
+            Assert.Equal("", g.Rows[r2].Cells["name"].Value);
+            Call(f, "insertsjzd");
+            Assert.Equal(r2 + 1, g.Rows.Count);
+            g.Rows.RemoveAt(r2);
+
+            Edit(f, "jm_dgv_CellBeginEdit", "jm_dgv_CellEndEdit", g, r, "name", "关键");
+            Assert.Equal("关键", new DataZDMX().selectsjzd("name", "where mxID='" + id + "'"));
+
+            new User().UpdateUser("insert into linkman(linkmanID,linkmanName,zhongyaoxing) values('000001','李','" + id + "')");
+            g.ClearSelection();
+            g.Rows[r].Selected = true;
+            Call(f, "deletesjzd");
+            Assert.Equal("1", new DataZDMX().selectsjzd("count(*)", "where mxID='" + id + "'"));
+            new User().UpdateUser("delete from linkman");
+            Call(f, "deletesjzd");
+            Assert.Equal("0", new DataZDMX().selectsjzd("count(*)", "where mxID='" + id + "'"));
+        }
+
+        [Fact]
         public void BackupIsRestoredOverChangedData()
         {
             string bak = Path.Combine(Path.GetTempPath(), "xtfwbak" + Guid.NewGuid().ToString("N"));

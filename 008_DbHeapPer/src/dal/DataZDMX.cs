@@ -94,9 +94,10 @@ namespace dal
             return DalHelper.Dt("select " + cols + " from shouzhitype " + where);
         }
 
+        /// <summary>收支明细 income 中用到该类别(typeID)的记录：类别是否已占用</summary>
         public string selectsz(string col, string where)
         {
-            return DalHelper.Str("select " + col + " from shouzhitype " + where);
+            return DalHelper.Str("select " + col + " from income " + where);
         }
 
         public string SZName(string col, string where)

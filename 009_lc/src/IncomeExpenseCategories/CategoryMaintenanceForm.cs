@@ -163,6 +163,9 @@ namespace IncomeExpenseCategories
                 MessageBox.Show("请选择节点！");
                 return;
             }
+            // 取消 clears the boxes; a rename always works on the selected node's ID.
+            jm_txt_bianhao.Text = jm_tv_szlb.SelectedNode.Tag.ToString();
+            jm_txt_name.Text = jm_tv_szlb.SelectedNode.Text;
             CommandBtn(true);
         }
         /// <summary>
@@ -275,8 +278,9 @@ namespace IncomeExpenseCategories
             {
 
                 stype.insertsz(jm_txt_bianhao.Text, jm_txt_name.Text.Trim());
-                // A new child makes its parent visible again. A parent prefix always exists here,
-                // because adding a top-level sibling is refused in Addtjzj.
+                // A new child makes its parent visible again. Only Addtjzj leaves an ID with no row
+                // here (修改 refills the selected node's ID), and it never makes a top-level one,
+                // so a parent prefix exists.
                 stype.Update("update shouzhitype set visi='0' where typeID='" + jm_txt_bianhao.Text.Substring(0, jm_txt_bianhao.Text.Length - 2) + "'");
                 TreeNode tn = new TreeNode();
                 GetNode(jm_tv_szlb.Nodes, jm_txt_bianhao.Text.Substring(0, jm_txt_bianhao.Text.Length - 2), ref tn);
