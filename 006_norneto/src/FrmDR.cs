@@ -31,14 +31,11 @@ namespace norneto
         /// <summary>该类数据的表、编号列、名称列；没有对应的表时为 null</summary>
         internal static string[] TableOf(DRType type)
         {
-            switch (type.ToString())
+            switch (type)
             {
-                case "好友":
-                case "人脉":
-                case "联系人":
+                case DRType.联系人:
                     return new string[] { "linkman", "linkmanID", "linkmanName+ming" };
-                case "WLDWInFO":
-                case "往来单位":
+                case DRType.往来单位:
                     return new string[] { "kehu", "kehuID", "kehuName" };
             }
             return null;

@@ -9,7 +9,6 @@ using dal;
 using JMControls;
 using norneto;
 using rm;
-using Tests.Shared;
 using Xunit;
 
 namespace Rm.Tests
@@ -19,14 +18,35 @@ namespace Rm.Tests
     {
         readonly Form host = new Form { Size = new Size(1100, 700) };
 
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+
+        /// <summary>A fresh copy of the shipped JMST.JM (Config.xml beside the test host names |DataDirectory|\JMST.JM).</summary>
         public RmTests()
         {
-            TestSupport.FreshDb();
+            string dir = Path.Combine(Path.GetTempPath(), "rm" + Guid.NewGuid().ToString("N")), bin = AppDomain.CurrentDomain.BaseDirectory;
+            Directory.CreateDirectory(dir);
+            File.Copy(Path.Combine(bin, "JMST.JM"), Path.Combine(dir, "JMST.JM"));
+            AppDomain.CurrentDomain.SetData("DataDirectory", dir);
+            File.Copy(Path.Combine(bin, "Config.xml"), Path.Combine(Application.StartupPath, "Config.xml"), true);
             foreach (string x in new[] { "LianXiRen.xml", "WangLaiDanWei.xml" })
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, x), Path.Combine(Application.StartupPath, x), true);
+                File.Copy(Path.Combine(bin, x), Path.Combine(Application.StartupPath, x), true);
         }
 
         public void Dispose() { host.Dispose(); }
+
+        static object Call(object target, string method, params object[] args)
+        {
+            for (Type t = target.GetType(); ; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethods(All).FirstOrDefault(x => x.Name == method && x.GetParameters().Length == args.Length);
+                if (m != null) return m.Invoke(target, args);
+            }
+        }
+
+        static T Get<T>(object target, string field)
+        {
+            return (T)target.GetType().GetField(field, All).GetValue(target);
+        }
 
         T Page<T>() where T : Control, new()
         {
@@ -58,10 +78,10 @@ namespace Rm.Tests
                                 if (c is ComboBox) ((ComboBox)c).SelectedItem = ((ComboBox)c).Items.Cast<object>().First(i => i.ToString() == kv[1]);
                                 else c.Text = kv[1];
                             }
-                            TestSupport.Call(f, "jm_btn_s_Click", null, EventArgs.Empty);
+                            Call(f, "jm_btn_s_Click", null, EventArgs.Empty);
                         }
                         else if (f is ConfirmDeleteForm)
-                            TestSupport.Call(f, "jm_btn_ok_Click", null, EventArgs.Empty);
+                            Call(f, "jm_btn_ok_Click", null, EventArgs.Empty);
                         else if (f.GetType().Name == "MessageBoxForm")
                         {
                             foreach (FieldInfo fi in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
@@ -78,12 +98,12 @@ namespace Rm.Tests
 
         static void Button(Control page, string name)
         {
-            TestSupport.Call(page, "jm_ts_btn_Click", TestSupport.Get<ToolStripButton>(page, name), EventArgs.Empty);
+            Call(page, "jm_ts_btn_Click", Get<ToolStripButton>(page, name), EventArgs.Empty);
         }
 
         static TreeNode Node(Control page, string tag)
         {
-            TreeView tv = TestSupport.Get<TreeView>(page, "jm_tv");
+            TreeView tv = Get<TreeView>(page, "jm_tv");
             TreeNode n = Find(tv.Nodes, tag);
             tv.SelectedNode = n;
             return n;
@@ -102,7 +122,7 @@ namespace Rm.Tests
 
         static void Letter(Control page, string letter)
         {
-            TestSupport.Call(page, "jmImageGrid1_ItemClike", new JMImageItem { Text = letter }, EventArgs.Empty);
+            Call(page, "jmImageGrid1_ItemClike", new JMImageItem { Text = letter }, EventArgs.Empty);
         }
 
         static void SelectRow(DataGridView grid, int i)
@@ -118,7 +138,7 @@ namespace Rm.Tests
             Run(() => Button(page, "jm_ts_btn_a"), "linkmanName=张", "ming=三", "EmailOne=zs@a.cn");
             Run(() => Button(page, "jm_ts_btn_a"), "linkmanName=李", "ming=四");
             Assert.Equal("ZS", new linkmanDAL().selectlxr("linkmanNameZJM", "and linkmanName='张'"));
-            JMDataGridView grid = TestSupport.Get<JMDataGridView>(page, "jm_dgv");
+            JMDataGridView grid = Get<JMDataGridView>(page, "jm_dgv");
 
             Letter(page, "Z");
             Assert.Equal(new[] { "张" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["linkmanName"].Value).ToArray());
@@ -127,7 +147,7 @@ namespace Rm.Tests
             Assert.Equal("ZSF", grid.Rows[0].Cells["linkmanNameZJM"].Value);
             TreeNode group = Node(page, "0101");
             Assert.Equal("未分组（2）", group.Text);
-            TestSupport.Call(page, "jm_tv_AfterSelect", null, new TreeViewEventArgs(group));
+            Call(page, "jm_tv_AfterSelect", null, new TreeViewEventArgs(group));
             Assert.Equal(2, grid.Rows.Count);
         }
 
@@ -136,13 +156,13 @@ namespace Rm.Tests
         {
             lianxiren page = Page<lianxiren>();
             Node(page, "01");
-            Run(() => TestSupport.Call(page, "rk_fz_MenueClike", "jm_cms_ziji"), "fenName=同学");
+            Run(() => Call(page, "rk_fz_MenueClike", "jm_cms_ziji"), "fenName=同学");
             Assert.Equal("同学", new CategoryDAL().selectfz("fenName", "where fenID='0102'"));
             Run(() => Button(page, "jm_ts_btn_a"), "linkmanName=王", "ming=五", "xiangxifenzu=同学");
 
             Node(page, "0102");
-            Assert.Contains("目录不为空，不可删除！", Run(() => TestSupport.Call(page, "rk_fz_MenueClike", "jm_cms_delete")));
-            JMDataGridView grid = TestSupport.Get<JMDataGridView>(page, "jm_dgv");
+            Assert.Contains("目录不为空，不可删除！", Run(() => Call(page, "rk_fz_MenueClike", "jm_cms_delete")));
+            JMDataGridView grid = Get<JMDataGridView>(page, "jm_dgv");
             Letter(page, "W");
             SelectRow(grid, 0);
             Run(() => Button(page, "jm_ts_btn_d"));
@@ -151,9 +171,9 @@ namespace Rm.Tests
             Assert.Equal("1", new linkmanDAL().GetName("count(*)", "shanchu<>'0'"));
 
             Node(page, "0102");
-            Assert.Contains("请先清理回收站在进行删除！", Run(() => TestSupport.Call(page, "rk_fz_MenueClike", "jm_cms_delete")));
+            Assert.Contains("请先清理回收站在进行删除！", Run(() => Call(page, "rk_fz_MenueClike", "jm_cms_delete")));
             Node(page, "0101");
-            Assert.Contains("系统默认不可删除！", Run(() => TestSupport.Call(page, "rk_fz_MenueClike", "jm_cms_delete")));
+            Assert.Contains("系统默认不可删除！", Run(() => Call(page, "rk_fz_MenueClike", "jm_cms_delete")));
             Assert.Equal("3", new CategoryDAL().selectfz("count(*)", "where fenID like '01%'"));
         }
 
@@ -163,12 +183,12 @@ namespace Rm.Tests
             lianxiren page = Page<lianxiren>();
             Run(() => Button(page, "jm_ts_btn_a"), "linkmanName=赵", "ming=六", "EmailTwo=liu@a.cn");
             Run(() => Button(page, "jm_ts_btn_a"), "linkmanName=钱", "ming=七", "EmailTwo=qi@a.cn");
-            JMDataGridView grid = TestSupport.Get<JMDataGridView>(page, "jm_dgv");
+            JMDataGridView grid = Get<JMDataGridView>(page, "jm_dgv");
             Letter(page, "Q");
             SelectRow(grid, 0);
             Run(() => Button(page, "jm_ts_btn_d"));
 
-            TestSupport.Call(page, "rk_lianxiren_MenueClike", "jm_btn_select", "EmailOne,EmailTwo", "@a.cn");
+            Call(page, "rk_lianxiren_MenueClike", "jm_btn_select", "EmailOne,EmailTwo", "@a.cn");
             Assert.Equal(new[] { "赵" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["linkmanName"].Value).ToArray());
         }
 
@@ -178,16 +198,16 @@ namespace Rm.Tests
             lianxiren page = Page<lianxiren>();
             Run(() => Button(page, "jm_ts_btn_a"), "linkmanName=周", "ming=一");
             Run(() => Button(page, "jm_ts_btn_a"), "linkmanName=吴", "ming=二");
-            JMDataGridView grid = TestSupport.Get<JMDataGridView>(page, "jm_dgv");
-            TestSupport.Call(page, "jm_tv_AfterSelect", null, new TreeViewEventArgs(Node(page, "01")));
+            JMDataGridView grid = Get<JMDataGridView>(page, "jm_dgv");
+            Call(page, "jm_tv_AfterSelect", null, new TreeViewEventArgs(Node(page, "01")));
             SelectRow(grid, 0);
-            Run(() => TestSupport.Call(page, "rk_lianxiren_MenueClike", "tlsp_renmaiquan", "", ""));
+            Run(() => Call(page, "rk_lianxiren_MenueClike", "tlsp_renmaiquan", "", ""));
             SelectRow(grid, 1);
-            Run(() => TestSupport.Call(page, "rk_lianxiren_MenueClike", "tlsp_tianjiachengyuan", "", ""), "rmid=周一", "gx=同事");
+            Run(() => Call(page, "rk_lianxiren_MenueClike", "tlsp_tianjiachengyuan", "", ""), "rmid=周一", "gx=同事");
 
             SelectRow(grid, 0);
-            TestSupport.Call(page, "jm_dgv_CellClick", null, new DataGridViewCellEventArgs(0, 0));
-            DataGridView circle = TestSupport.Get<DataGridView>(page, "jm_dgv_RenMaiQuan");
+            Call(page, "jm_dgv_CellClick", null, new DataGridViewCellEventArgs(0, 0));
+            DataGridView circle = Get<DataGridView>(page, "jm_dgv_RenMaiQuan");
             Assert.Equal("吴二", circle.Rows[0].Cells["haoyouid"].Value);
             Assert.Equal("同事", circle.Rows[0].Cells["gx"].Value);
         }
@@ -197,18 +217,18 @@ namespace Rm.Tests
         {
             lianxiren page = Page<lianxiren>();
             Run(() => Button(page, "jm_ts_btn_a"), "linkmanName=孙", "ming=八");
-            JMDataGridView grid = TestSupport.Get<JMDataGridView>(page, "jm_dgv");
+            JMDataGridView grid = Get<JMDataGridView>(page, "jm_dgv");
             Letter(page, "S");
             SelectRow(grid, 0);
             Run(() => Button(page, "jm_ts_btn_xhdjl"), "BiaoTi=拜访客户", "HDZT=进行中");
-            DataGridView records = TestSupport.Get<DataGridView>(page, "jm_dgv_XHDJL");
+            DataGridView records = Get<DataGridView>(page, "jm_dgv_XHDJL");
             Assert.Equal("孙八", records.Rows[0].Cells["duixiang"].Value);
             Assert.Equal("进行中", records.Rows[0].Cells["hdzt"].Value);
 
             SelectRow(records, 0);
-            Run(() => TestSupport.Call(page, "rk_hd_MenueClike", "tlsp_update"), "BiaoTi=回访客户");
+            Run(() => Call(page, "rk_hd_MenueClike", "tlsp_update"), "BiaoTi=回访客户");
             Assert.Equal("回访客户|进行中", new XinHuoDongJiLu().FillXHDJL("*", "").Rows.Cast<DataRow>().Select(r => r["BiaoTi"] + "|" + r["DataZDMX_1.name"]).Single());
-            Run(() => TestSupport.Call(page, "rk_hd_MenueClike", "tlsp_del"));
+            Run(() => Call(page, "rk_hd_MenueClike", "tlsp_del"));
             Assert.Equal(0, records.Rows.Count);
             Assert.Equal("0", new XinHuoDongJiLu().GetXHDJL("count(*)", ""));
         }
@@ -220,13 +240,13 @@ namespace Rm.Tests
             Run(() => Button(page, "jm_ts_btn_a"), "kehuName=华为", "guanxi=很好");
             Run(() => Button(page, "jm_ts_btn_a"), "kehuName=联想");
             Assert.Equal("HW", new kehuDAL().selectwldw("kehuNameZJM", "and kehuName='华为'"));
-            JMDataGridView grid = TestSupport.Get<JMDataGridView>(page, "jm_dgv");
+            JMDataGridView grid = Get<JMDataGridView>(page, "jm_dgv");
 
             Letter(page, "H");
             Assert.Equal(new[] { "华为" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["kehuName"].Value).ToArray());
-            TestSupport.Call(page, "jm_tv_AfterSelect", null, new TreeViewEventArgs(Node(page, "0302")));
+            Call(page, "jm_tv_AfterSelect", null, new TreeViewEventArgs(Node(page, "0302")));
             Assert.Equal(1, grid.Rows.Count);
-            TestSupport.Call(page, "jm_tv_AfterSelect", null, new TreeViewEventArgs(Node(page, "0201")));
+            Call(page, "jm_tv_AfterSelect", null, new TreeViewEventArgs(Node(page, "0201")));
             Assert.Equal(2, grid.Rows.Count);
 
             SelectRow(grid, 0);
@@ -240,17 +260,17 @@ namespace Rm.Tests
             using (GroupSettingsForm f = new GroupSettingsForm())
             {
                 f.Show();
-                TreeView tv = TestSupport.Get<TreeView>(f, "jm_tv");
+                TreeView tv = Get<TreeView>(f, "jm_tv");
                 tv.SelectedNode = Find(tv.Nodes, "0201");
-                TestSupport.Call(f, "jm_tlsm_tongji_Click", null, EventArgs.Empty);
-                TestSupport.Get<JMTextBox>(f, "jm_txt_mname").Text = "供应商";
-                TestSupport.Call(f, "jm_ts_btn_s_Click", null, EventArgs.Empty);
+                Call(f, "jm_tlsm_tongji_Click", null, EventArgs.Empty);
+                Get<JMTextBox>(f, "jm_txt_mname").Text = "供应商";
+                Call(f, "jm_ts_btn_s_Click", null, EventArgs.Empty);
                 Assert.Equal("供应商", new CategoryDAL().selectfz("fenName", "where fenID='0202'"));
 
                 tv.SelectedNode = Find(tv.Nodes, "0201");
-                Assert.Contains("系统默认不可删除！", Run(() => TestSupport.Call(f, "jm_ts_btn_d_Click", null, EventArgs.Empty)));
+                Assert.Contains("系统默认不可删除！", Run(() => Call(f, "jm_ts_btn_d_Click", null, EventArgs.Empty)));
                 tv.SelectedNode = Find(tv.Nodes, "0202");
-                Run(() => TestSupport.Call(f, "jm_ts_btn_d_Click", null, EventArgs.Empty));
+                Run(() => Call(f, "jm_ts_btn_d_Click", null, EventArgs.Empty));
                 Assert.Equal("", new CategoryDAL().selectfz("fenName", "where fenID='0202'"));
             }
         }
