@@ -4,6 +4,7 @@ using JMControls;
 using norneto;
 using System.Xml;
 using System.Data;
+using DbHeapPer;
 
 namespace rc
 {

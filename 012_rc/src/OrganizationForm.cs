@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using dal;
 using norneto;
+using rm;
 
 namespace rc
 {

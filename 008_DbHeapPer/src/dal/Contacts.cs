@@ -113,6 +113,33 @@ namespace dal
         {
             DalHelper.Exec(sql);
         }
+
+        /// <summary>日程任务列表(rc.UCTask)：and 中可用 type、savestartup 与管理周期 DataZDMX_2.name(同视图 View_Task)。</summary>
+        public DataTable selectrc(string and)
+        {
+            return DalHelper.Dt("select task.*,iif(task.type='0','日程','任务') as typename,iif(task.savestartup='1','是','否') as wc,DataZDMX_2.name as zqname"
+                + " from task left join DataZDMX as DataZDMX_2 on task.administercycle=DataZDMX_2.mxID where task.shanchu='0' " + and + " order by task.taskID desc");
+        }
+
+        /// <summary>新增邮件任务：type '0' 日程/'1' 任务，zq 管理周期名称；编号为日期加4位序号。</summary>
+        public void InsertMail(string type, string zq, string fang, string shou, string zhuti, string neirong, string fujiang)
+        {
+            string riqi = System.DateTime.Now.ToString("yyyyMMdd");
+            DalHelper.Exec("insert into task(taskID,taskName,foundriqi,type,savestartup,shanchu,administercycle,fangEMail,shouEMail,zhuti,neirong,fujiang)"
+                + " values(@p0,@p1,@p2,@p3,'0','0',(select DataZDMX.mxID from DataZDMX inner join DataZD on DataZDMX.zdID=DataZD.zdID where DataZD.zdname='管理周期' and DataZDMX.name=@p4),@p5,@p6,@p7,@p8,@p9)",
+                DalHelper.NextId("task", "taskID", riqi, 12, ""), zhuti, System.DateTime.Now.ToString("yyyy-MM-dd"), type, zq, fang, shou, zhuti, neirong, fujiang);
+        }
+
+        public void UpdateMail(string taskID, string fang, string shou, string zhuti, string neirong, string fujiang)
+        {
+            DalHelper.Exec("update task set fangEMail=@p0,shouEMail=@p1,zhuti=@p2,neirong=@p3,fujiang=@p4 where taskID=@p5", fang, shou, zhuti, neirong, fujiang, taskID);
+        }
+
+        /// <summary>完成与未完成互换</summary>
+        public void Wancheng(string taskID)
+        {
+            DalHelper.Exec("update task set savestartup=iif(savestartup='1','0','1') where taskID=@p0", taskID);
+        }
     }
 
     /// <summary>目标表 Target(sxrm=相关好友，mbdw=相关往来单位，mblx=目标分类，fzr=负责人)。</summary>
