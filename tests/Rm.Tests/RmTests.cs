@@ -76,6 +76,7 @@ namespace Rm.Tests
                             {
                                 Control c = f.Controls.Find("jm_" + kv[0], true)[0];
                                 if (c is ComboBox) ((ComboBox)c).SelectedItem = ((ComboBox)c).Items.Cast<object>().First(i => i.ToString() == kv[1]);
+                                else if (c is DateTimePicker) { ((DateTimePicker)c).Value = DateTime.Parse(kv[1]); ((DateTimePicker)c).Checked = true; }
                                 else c.Text = kv[1];
                             }
                             Call(f, "jm_btn_s_Click", null, EventArgs.Empty);
@@ -149,6 +150,29 @@ namespace Rm.Tests
             Assert.Equal("未分组（2）", group.Text);
             Call(page, "jm_tv_AfterSelect", null, new TreeViewEventArgs(group));
             Assert.Equal(2, grid.Rows.Count);
+        }
+
+        [Fact]
+        public void ContactSearchByNameDateAndAge()
+        {
+            lianxiren page = Page<lianxiren>();
+            Run(() => Button(page, "jm_ts_btn_a"), "linkmanName=郑", "ming=九", "Age=25", "riqi=" + DateTime.Now.AddDays(-3).ToString("yyyy-MM-dd"));
+            Run(() => Button(page, "jm_ts_btn_a"), "linkmanName=郑", "ming=十", "Age=9", "riqi=" + DateTime.Now.AddDays(-100).ToString("yyyy-MM-dd"));
+            JMDataGridView grid = Get<JMDataGridView>(page, "jm_dgv");
+            Func<string> names = () => string.Join(",", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ming"].Value));
+
+            Call(page, "tlsp_bannianyishang_Click", Get<ToolStripButton>(page, "tlsp_yizhou"), EventArgs.Empty);
+            Assert.Equal("九", names());
+            Call(page, "tlsp_bannianyishang_Click", Get<ToolStripButton>(page, "tlsp_bannianzhinei"), EventArgs.Empty);
+            Assert.Equal("九,十", names());
+            Get<JMTextBox>(page, "jm_txt_Lcaption").Text = "郑十";
+            Call(page, "jm_txt_Lcaption_KeyPress", null, new KeyPressEventArgs('\r'));
+            Assert.Equal("十", names());
+            Get<JMTextBox>(page, "jm_txt_Lcaption").Text = "郑";
+            Get<JMTextBox>(page, "jm_txt_StartAge").Text = "8";
+            Get<JMTextBox>(page, "jm_txt_EndAge").Text = "10";
+            Call(page, "label5_Click", null, EventArgs.Empty);
+            Assert.Equal("十", names());
         }
 
         [Fact]
