@@ -46,28 +46,20 @@ namespace JMControls
 
         protected override void OnTextChanged(EventArgs e)
         {
-            if (MaxLen > 0)
-            {
-                int n = 0, i = 0;
-                for (; i < Text.Length; i++)
-                {
-                    n += Text[i] > 0xFF ? 2 : 1;
-                    if (n > MaxLen) break;
-                }
-                if (i < Text.Length)
-                {
-                    Text = Text.Substring(0, i);
-                    SelectionStart = i;
-                    return;
-                }
-            }
             base.OnTextChanged(e);
             if (Text.Length == 0) Invalidate();
         }
 
+        /// <summary>MaxLen limits what is typed, as MaxLength does: text the code sets stays whole.</summary>
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             base.OnKeyPress(e);
+            if (MaxLen > 0 && !char.IsControl(e.KeyChar))
+            {
+                int n = e.KeyChar > 0xFF ? 2 : 1;
+                foreach (char c in Text.Remove(SelectionStart, SelectionLength)) n += c > 0xFF ? 2 : 1;
+                if (n > MaxLen) e.Handled = true;
+            }
             if (e.Handled || char.IsControl(e.KeyChar) || ZDtype == JMDataType.Text) return;
             if (ZDtype == JMDataType.Date)
             {

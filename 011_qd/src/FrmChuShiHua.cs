@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using norneto;
 using JMControls;
 using dal;
+using DbHeapPer;
 using System.Management;
 using System.Diagnostics;
 
@@ -596,7 +597,7 @@ namespace qd
                 uname = jm_txt_uname.Text;
                 pwd = jjm.jiami(jm_txt_upwd.Text);
                 // The advanced password, question and answer are assigned only when the box is
-                // checked.
+                // checked; unchecked, the advanced password is the login password (label43).
                 if (jm_ck_GJMM.Checked)
                 {
                     mimx = jjm.jiami(jm_txt_GJMM.Text);
@@ -604,6 +605,10 @@ namespace qd
                     // checked non-empty when the box is checked.
                     mimxwt = jm_cbox_MMXWT.SelectedValue.ToString();
                     mimxda = jjm.jiami(jm_txt_WTDA.Text);
+                }
+                else
+                {
+                    mimx = pwd;
                 }
                 timer1.Enabled = true;
             }
@@ -715,7 +720,6 @@ namespace qd
                     FrmSmtp fst = new FrmSmtp();
                     fst.ClickTiQu += new DelegatePDA.JumpEventHandle(fst_ClickTiQu);
                     fst.ShowDialog();
-                    fuwuduankou();
                 }
                 else
                 {

@@ -7,6 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using dal;
 using norneto;
+using xtfw;
 
 namespace qd
 {

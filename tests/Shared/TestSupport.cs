@@ -20,6 +20,8 @@ namespace Tests.Shared
             if (!File.Exists(config))
                 File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config.xml"), config);
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "JMST.JM"), Path.Combine(dir, "JMST.JM"));
+            string server = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "JMServer.JM");
+            if (File.Exists(server)) File.Copy(server, Path.Combine(dir, "JMServer.JM"));
             AppDomain.CurrentDomain.SetData("DataDirectory", dir);
             return dir;
         }

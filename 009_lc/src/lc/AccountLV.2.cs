@@ -25,7 +25,7 @@ namespace lc
         /// 账户及余额：余额 yue = 期初余额 + 收支明细(income)里该账户的收入 - 支出；可用额度 keyong = 信用额度 + 余额。
         /// and 为附加条件，其中参数按顺序取 values。
         /// </summary>
-        internal static DataTable Zhanghu(string xianshi, string and, params object[] values)
+        public static DataTable Zhanghu(string xianshi, string and, params object[] values)
         {
             List<object> pars = new List<object>(values);
             if (xianshi != "全部")
