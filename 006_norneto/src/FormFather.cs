@@ -28,8 +28,10 @@ namespace norneto
             this.panel1 = new Panel();
             this.panel1.Name = "panel1";
             this.panel1.BackColor = Color.White;
-            this.panel1.Location = new Point(2, CaptionHeight);
-            this.panel1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            // The content keeps the height its designer gives it, at the bottom of the window; the
+            // caption takes what is left above it.
+            this.panel1.Dock = DockStyle.Bottom;
+            this.Padding = new Padding(2, 0, 2, 2);
             this.Controls.Add(this.panel1);
             foreach (Label l in new Label[] { lblClose, lblMin })
             {
