@@ -105,11 +105,11 @@ namespace rm
                     break;
                 case 'F':
                     // 好友/往来单位只放在末级分组里(有好友的分组不能再加子级)
-                    DataTable dt = new CategoryDAL().selectdtfz("where fenID like '" + kind.Substring(1) + "%' order by fenID");
+                    DataTable dt = new CategoryDAL().selectdtfz("order by fenID");
                     foreach (DataRow dr in dt.Rows)
                     {
                         string f = dr["fenID"].ToString();
-                        if (f.Length > 2 && dt.Select("fenID like '" + f + "%' and fenID<>'" + f + "'").Length == 0)
+                        if (f.Length > 2 && f.StartsWith(kind.Substring(1)) && dt.Select("fenID like '" + f + "%' and fenID<>'" + f + "'").Length == 0)
                         {
                             cb.Items.Add(new Item(f, dr["fenName"].ToString()));
                         }
