@@ -152,7 +152,7 @@ namespace wj
                 {
                     if (num >= dt.Rows.Count)
                     {
-                        jm_dgv_xinqing.Rows[i].Cells[j].Value = Image.FromFile(Application.StartupPath + @"\xq\123.jpg");
+                        jm_dgv_xinqing.Rows[i].Cells[j].Value = Image.FromFile(Path.Combine(Application.StartupPath, "xq", "123.jpg"));
                         continue;
                     }
 
@@ -584,9 +584,9 @@ namespace wj
         private void jm_mc_Date_DateSelected(object sender, DateRangeEventArgs e)
         {
             this.tishi = "提醒";
-            this._RiQi = "WeiJiDate=#" + Convert.ToDateTime(e.Start).ToShortDateString() + "#";
+            this._RiQi = "WeiJiDate=#" + Convert.ToDateTime(e.Start).ToString("yyyy-MM-dd") + "#";
             WhereGet(true);
-            RiZhiGuanLi.RiZhi("按心情查询微记");
+            RiZhiGuanLi.RiZhi("按日期查询微记");
             jm_mc_Date.Visible = false;
         }
         /// <summary>

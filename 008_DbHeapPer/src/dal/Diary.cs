@@ -102,11 +102,10 @@ namespace dal
             return DalHelper.NextId("WeiJi", "WeiJiID", riqi, riqi.Length + 3, "");
         }
 
-        /// <summary>tiaojian：不带 where 的条件，空为全部；新的在前</summary>
+        /// <summary>tiaojian："where …" 条件，空为全部；新的在前</summary>
         public DataTable WeiJiFill(string cols, string tiaojian)
         {
-            return DalHelper.Dt("select " + cols + " from VIEW_WeiJi WeiJi "
-                + (tiaojian == "" ? "" : "where " + tiaojian) + " order by WeiJiID desc");
+            return DalHelper.Dt("select " + cols + " from VIEW_WeiJi WeiJi " + tiaojian + " order by WeiJiID desc");
         }
 
         public int WeiJiADD(string sql)
