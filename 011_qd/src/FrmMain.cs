@@ -33,6 +33,9 @@ namespace qd
             this.StartPosition = FormStartPosition.CenterScreen;
             jm_pl_page.Dock = DockStyle.Fill;
             jm_ts_menu.Dock = DockStyle.Top;
+            this.ZIsdrawIcon = true;
+            this.ZIsdrawText = true;
+            this.Padding = new Padding(2, 33, 2, 2);
             panel1.Dock = DockStyle.Fill;
             panel1.Controls.Add(jm_pl_page);
             panel1.Controls.Add(jm_ts_menu);
