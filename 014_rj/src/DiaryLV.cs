@@ -1,6 +1,7 @@
 namespace rj
 {
     using dal;
+    using EvviLor;
     using norneto;
     using JMControls;
     using System;
@@ -366,7 +367,7 @@ namespace rj
                 {
                     for (int col = 0; col < 10; col++)
                     {
-                        this.jm_dgv_Weather.Rows[row].Cells[col].Value = Image.FromFile(Application.StartupPath + "\\xq\\123.jpg");
+                        this.jm_dgv_Weather.Rows[row].Cells[col].Value = Image.FromFile(Path.Combine(Application.StartupPath, "xq", "123.jpg"));
                     }
                 }
             }
@@ -389,7 +390,7 @@ namespace rj
                         }
                         else
                         {
-                            this.jm_dgv_Weather.Rows[row].Cells[col].Value = Image.FromFile(Application.StartupPath + "\\xq\\123.jpg");
+                            this.jm_dgv_Weather.Rows[row].Cells[col].Value = Image.FromFile(Path.Combine(Application.StartupPath, "xq", "123.jpg"));
                         }
                         index++;
                     }
@@ -417,7 +418,7 @@ namespace rj
                 {
                     for (int col = 0; col < 10; col++)
                     {
-                        this.jm_dgv_xinqing.Rows[row].Cells[col].Value = Image.FromFile(Application.StartupPath + "\\xq\\123.jpg");
+                        this.jm_dgv_xinqing.Rows[row].Cells[col].Value = Image.FromFile(Path.Combine(Application.StartupPath, "xq", "123.jpg"));
                     }
                 }
             }
@@ -438,7 +439,7 @@ namespace rj
                         }
                         else
                         {
-                            this.jm_dgv_xinqing.Rows[row].Cells[col].Value = Image.FromFile(Application.StartupPath + "\\xq\\123.jpg");
+                            this.jm_dgv_xinqing.Rows[row].Cells[col].Value = Image.FromFile(Path.Combine(Application.StartupPath, "xq", "123.jpg"));
                         }
                         index++;
                     }
@@ -903,12 +904,13 @@ namespace rj
         }
 
         /// <summary>
-        /// Starts in add mode with a fresh ID. The type list and pickers load before WhereGet fills
-        /// the entry list.
+        /// Starts in add mode with a fresh ID and today's date. The type list and pickers load before
+        /// WhereGet fills the entry list.
         /// </summary>
         private void DiaryLV_Load(object sender, EventArgs e)
         {
             this.boss = new BossDAL();
+            this.jm_dtp_DiaryDate.Text = DateTime.Now.ToString("yyyy-MM-dd");
             this.jm_dtp_DiaryDate.Focus();
             this.moshi = "ADD";
             this.jm_trt_Content.Dc_rq = "";
@@ -1464,11 +1466,11 @@ namespace rj
                     this.jm_trt_Content.DYYL();
                 }
             }
-            else if (_type == ClikeType.Import)
+            else if (_type == ClikeType.DaoRu)
             {
                 this.DaoRu();
             }
-            else if (_type == ClikeType.Export)
+            else if (_type == ClikeType.Daochu)
             {
                 this.DaoChu();
             }
@@ -1490,13 +1492,13 @@ namespace rj
         }
 
         /// <summary>
-        /// Message 3 is checked after the base handling. Autosave stops and the extracted folder is
-        /// removed, so only the archive remains.
+        /// When the control is destroyed (WM_DESTROY = 2, checked after the base handling), autosave
+        /// stops and the extracted folder is removed, so only the archive remains.
         /// </summary>
         protected override void WndProc(ref Message m)
         {
             base.WndProc(ref m);
-            if (m.Msg == 3)
+            if (m.Msg == 2)
             {
                 this.timer1.Enabled = false;
                 if (!string.IsNullOrEmpty(this.wenjianjia))
