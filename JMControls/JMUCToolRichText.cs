@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.IO;
 using System.Windows.Forms;
 
 namespace JMControls
@@ -13,7 +15,7 @@ namespace JMControls
     /// </summary>
     public class JMUCToolRichText : UserControl
     {
-        private readonly RichTextBox rich = new RichTextBox { Dock = DockStyle.Fill };
+        private readonly JMRichTextBox rich = new JMRichTextBox { Dock = DockStyle.Fill };
         private readonly ToolStrip bar = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, RenderMode = ToolStripRenderMode.System };
         private bool tranBack = true;
         private Color nrBack = SystemColors.Window;
@@ -48,7 +50,7 @@ namespace JMControls
             }) { Font = new Font(bar.Font, style) });
         }
 
-        public RichTextBox Richtextbox
+        public JMRichTextBox Richtextbox
         {
             get { return rich; }
         }
@@ -115,6 +117,24 @@ namespace JMControls
             e.Graphics.DrawString(rest.Substring(0, chars), rich.Font, Brushes.Black, new RectangleF(new PointF(m.Left, y), area), StringFormat.GenericTypographic);
             printed += chars;
             e.HasMorePages = chars > 0 && printed < rich.Text.Length;
+        }
+    }
+
+    /// <summary>
+    /// The editor's text box. Mono writes a character above U+00FF as \'XXXX, which RTF readers take
+    /// for \'XX and two letters; SaveFile writes it as \uN? instead, which they read back.
+    /// </summary>
+    public class JMRichTextBox : RichTextBox
+    {
+        public new void SaveFile(string path)
+        {
+            string rtf = Rtf;
+            List<char> wide = new List<char>();
+            foreach (char c in Text) if (c > 0xFF && !wide.Contains(c)) wide.Add(c);
+            wide.Sort();
+            wide.Reverse();
+            foreach (char c in wide) rtf = rtf.Replace("\\'" + ((int)c).ToString("X2"), "\\u" + (short)c + "?");
+            File.WriteAllText(path, rtf);
         }
     }
 }

@@ -119,7 +119,7 @@ namespace qd
             panelMoney1.Mubsl = Scalar("select count(*) from Target");
             panelMoney1.Ricsl = Scalar("select count(*) from task where type='0'");
             panelMoney1.Renwsl = Scalar("select count(*) from task where type='1'");
-            panelMoney1.Rijsl = Scalar("select count(*) from Diary where shanchu is null or shanchu=''");
+            panelMoney1.Rijsl = Scalar("select count(*) from Diary where shanchu='0'");
             panelMoney1.Wangldw = Scalar("select count(*) from kehu");
             panelMoney1.Lianxrs = Scalar("select count(*) from linkman");
             panelMoney1.Zhissl = "0";

@@ -100,7 +100,7 @@ namespace Rj.Tests
         public void NewEntryIsArchivedAndReadBackAfterRestart()
         {
             var p = Open();
-            string id = Write(p, "春游", "A walk in the park.", "01");
+            string id = Write(p, "春游", "公园散步 A walk in the park.", "01");
 
             DataRow row = Row(id);
             Assert.Equal(Today, row["Diarydate"].ToString());
@@ -112,7 +112,7 @@ namespace Rj.Tests
             hosts[0].Close();
             var again = Open();
             Show(again, id, "工作");
-            Assert.Equal("A walk in the park.", Body(again).Text.Trim());
+            Assert.Equal("公园散步 A walk in the park.", Body(again).Text.Trim());
             Assert.Equal("春游", F<TextBox>(again, "jm_txt_Theme").Text);
             Assert.Equal(Today, F<TextBox>(again, "jm_dtp_DiaryDate").Text);
         }
