@@ -127,6 +127,8 @@ CREATE TABLE task(taskID TEXT PRIMARY KEY, taskName TEXT, taskText TEXT, foundri
 INSERT INTO DataZD VALUES('0040', '管理周期');
 INSERT INTO DataZDMX(mxID, zdID, name, xszt, pxzt, mrz, beizhu, xtmr) VALUES('000401', '0040', '一次', '0', '01', '', '', '0'), ('000402', '0040', '每天', '0', '02', '', '', '0'), ('000403', '0040', '每周', '0', '03', '', '', '0'), ('000404', '0040', '每月', '0', '04', '', '', '0'), ('000405', '0040', '每年', '0', '05', '', '', '0');
 CREATE TABLE Target(TargetID TEXT PRIMARY KEY, biaoti TEXT, zymb TEXT, zhuangtai TEXT DEFAULT '0', Targetstart TEXT, TargetWCTime TEXT, sjwcsj TEXT, sxrm TEXT, mbdw TEXT, mblx TEXT, fzr TEXT, xmid TEXT);
+-- 目标分类(Target.mblx; MBINK 左侧分类)
+INSERT INTO DataZDMX(mxID, zdID, name, xszt, pxzt, mrz, beizhu, xtmr) VALUES('000411', '0009', '工作', '0', '01', '', '', '0'), ('000412', '0009', '学习', '0', '02', '', '', '0'), ('000413', '0009', '生活', '0', '03', '', '', '0');
 -- 账户(lc): accounttype 账户类型(DataZDMX 0006 的 mxID), zhlx 银行账户的种类(银行卡定期/银行卡活期/定期存折/活期存折), zhsyzt 在用/停用, qichu 期初余额
 CREATE TABLE account(accountID TEXT PRIMARY KEY, accountname TEXT, kongzhi TEXT, zhsyzt TEXT DEFAULT '在用', accounttype TEXT, zhlx TEXT DEFAULT '', yinhang TEXT, kahao TEXT, cunqi TEXT, lilv NUMERIC, qishiri TEXT, daoqiri TEXT, edu NUMERIC, qichu NUMERIC DEFAULT 0, beizhu TEXT);
 CREATE TABLE income(ID TEXT PRIMARY KEY, incomedate TEXT, typeID TEXT, incomemoney NUMERIC DEFAULT 0, expensemoney NUMERIC DEFAULT 0, account TEXT, taskID TEXT, linkman TEXT, lcjhxm TEXT, wldw TEXT, handler TEXT, jsfs TEXT, ywlx TEXT, zqzwlb TEXT, accounttypeID TEXT, bz TEXT, beizhuone TEXT, beizhutwo TEXT);
