@@ -1380,8 +1380,8 @@ namespace rj
         }
 
         /// <summary>
-        /// Context-menu actions. Add mirrors the toolbar Add, but it does not save the editor first
-        /// and writes the date in the culture's short format.
+        /// Context-menu actions. Add mirrors the toolbar Add, but it does not save the editor first.
+        /// Dates are written as yyyy-MM-dd, the form the date filters compare with.
         /// </summary>
         private void ContextMenu_MenueClike(ClikeType _type, string _val1, string _val2, string _val3)
         {
@@ -1404,7 +1404,7 @@ namespace rj
                 this.AutoID();
                 this.bianhao = "";
                 this.jm_trt_Content.Dc_zt = "";
-                this.jm_dtp_DiaryDate.Text = DateTime.Now.ToShortDateString();
+                this.jm_dtp_DiaryDate.Text = DateTime.Now.ToString("yyyy-MM-dd");
                 this.jm_cbox_diarytype.SelectedIndex = -1;
                 this.jm_txt_Theme.Text = "";
                 this.jm_txt_Theme.Focus();
@@ -1816,7 +1816,7 @@ namespace rj
             {
                 if (this.jm_dtp_DiaryDate.Text == "")
                 {
-                    this.jm_dtp_DiaryDate.Text = DateTime.Now.ToShortDateString();
+                    this.jm_dtp_DiaryDate.Text = DateTime.Now.ToString("yyyy-MM-dd");
                 }
                 if (this.jm_cbox_diarytype.Text == "")
                 {
@@ -2171,6 +2171,8 @@ namespace rj
             this.jm_tstxt_zhi.Font = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, ((byte) (134)));
             this.jm_tstxt_zhi.Name = "jm_tstxt_zhi";
             this.jm_tstxt_zhi.Size = new Size(100, 30);
+            // Mono sizes a ToolStripTextBox to its text, so an empty box would show no width.
+            this.jm_tstxt_zhi.TextBox.MinimumSize = new Size(100, 0);
             this.jm_tstxt_zhi.Visible = false;
             this.jm_tstxt_zhi.KeyPress += new KeyPressEventHandler(this.jm_tstxt_zhi_KeyPress);
             this.jm_tsbtn_Select.DisplayStyle = ToolStripItemDisplayStyle.Text;

@@ -139,6 +139,8 @@ namespace Rj.Tests
 
             tab("jm_pb_quanbu");
             F<ToolStripComboBox>(p, "jm_tscbox_Type").Text = "主题";
+            Call(p, "jm_tscbox_Type_DropDownClosed", null, EventArgs.Empty);
+            Assert.True(F<ToolStripTextBox>(p, "jm_tstxt_zhi").Width > 50);
             F<ToolStripTextBox>(p, "jm_tstxt_zhi").Text = "amm";
             Call(p, "jm_tsbtn_Select_Click", null, EventArgs.Empty);
             Assert.Equal("当前记录：1篇", Count(p));
@@ -163,6 +165,18 @@ namespace Rj.Tests
             tab("jm_pb_quanbu");
             Call(p, "ContextMenu_MenueClike", ClikeType.Select, "", last.ToString("yyyy-MM-dd"), Today);
             Assert.Equal("当前记录：2篇", Count(p));
+        }
+
+        [Fact]
+        public void AnEntryBegunFromTheContextMenuIsListedUnderToday()
+        {
+            var p = Open();
+            F<TextBox>(p, "jm_txt_Theme").Focus();
+            Call(p, "ContextMenu_MenueClike", ClikeType.Add, "", "", "");
+            string id = Write(p, "右键", "z", "01");
+            Assert.Equal(Today, Row(id)["Diarydate"].ToString());
+            Call(p, "jm_pb_today_Click", F<PictureBox>(p, "jm_pb_today"), EventArgs.Empty);
+            Assert.Equal("当前记录：1篇", Count(p));
         }
 
         [Fact]
