@@ -161,9 +161,10 @@ namespace qd
                 case "日记数量": ShowPage("日记"); break;
                 case "往来单位": ShowPage("往来单位"); break;
                 case "好友数": ShowPage("好友"); break;
-                case "目标数量": Process.Start(Application.StartupPath + "\\MBINK.exe"); break;
+                case "目标数量": Process.Start(System.IO.Path.Combine(Application.StartupPath, "MBINK.exe")); break;
                 case "日程数量":
-                case "任务数量": Process.Start(Application.StartupPath + "\\RCINK.exe"); break;
+                case "任务数量": Process.Start(System.IO.Path.Combine(Application.StartupPath, "RCINK.exe")); break;
+                case "知识数量": break;
                 default: ShowPage("我的账户"); break;
             }
         }
