@@ -1938,11 +1938,12 @@ namespace rj
         }
 
         /// <summary>
-        /// Replacing ' with ’ stops a theme from ending the quoted literals it is placed in.
+        /// Replacing ' with ’ stops a theme from ending the quoted literals it is placed in. The saves
+        /// trim the theme; trimming here would drop each space as it is typed.
         /// </summary>
         private void jm_txt_Theme_TextChanged(object sender, EventArgs e)
         {
-            this.jm_txt_Theme.Text = this.jm_txt_Theme.Text.Replace('\'', '’').Trim();
+            this.jm_txt_Theme.Text = this.jm_txt_Theme.Text.Replace('\'', '’');
         }
 
         /// <summary>

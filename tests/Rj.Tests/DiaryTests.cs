@@ -168,11 +168,14 @@ namespace Rj.Tests
         }
 
         [Fact]
-        public void AnEntryBegunFromTheContextMenuIsListedUnderToday()
+        public void AnEntryBegunFromTheContextMenuTakesATypedThemeAndIsListedUnderToday()
         {
             var p = Open();
             F<TextBox>(p, "jm_txt_Theme").Focus();
             Call(p, "ContextMenu_MenueClike", ClikeType.Add, "", "", "");
+            var theme = F<TextBox>(p, "jm_txt_Theme");
+            foreach (char c in "Work day") theme.SelectedText = c.ToString();
+            Assert.Equal("Work day", theme.Text);
             string id = Write(p, "右键", "z", "01");
             Assert.Equal(Today, Row(id)["Diarydate"].ToString());
             Call(p, "jm_pb_today_Click", F<PictureBox>(p, "jm_pb_today"), EventArgs.Empty);
