@@ -918,7 +918,7 @@ namespace qd
         /// </summary>
         private void jmButton2_Click(object sender, EventArgs e)
         {
-            Process.Start(Application.StartupPath + @"\pelveRen.exe", "升级");
+            Process.Start(System.IO.Path.Combine(Application.StartupPath, "pelveRen.exe"), "升级");
             Application.Exit();
         }
 
