@@ -473,6 +473,7 @@ namespace rm
                         string BH = jm_dgv_XHDJL.SelectedRows[0].Cells["bianhao"].Value.ToString();
                         Frm_XinHuoDongJiLu Frm = new Frm_XinHuoDongJiLu("", "",  "Update", BH);
                         Frm.ShowDialog();
+                        FillXHDJL(jm_dgv.SelectedRows[0].Cells["linkmanID"].Value.ToString());
 
                     }
             }

@@ -251,6 +251,8 @@ namespace Rm.Tests
 
             SelectRow(records, 0);
             Run(() => Call(page, "rk_hd_MenueClike", "tlsp_update"), "BiaoTi=回访客户");
+            Assert.Equal("回访客户", records.Rows[0].Cells["zhuti"].Value);
+            SelectRow(records, 0);
             Assert.Equal("回访客户|进行中", new XinHuoDongJiLu().FillXHDJL("*", "").Rows.Cast<DataRow>().Select(r => r["BiaoTi"] + "|" + r["DataZDMX_1.name"]).Single());
             Run(() => Call(page, "rk_hd_MenueClike", "tlsp_del"));
             Assert.Equal(0, records.Rows.Count);
