@@ -195,6 +195,8 @@ namespace rc
             this.jmDataGridView1.TabIndex = 0;
             this.jmDataGridView1.Zxmlname = null;
             this.jmDataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.jmDataGridView1_CellClick);
+            this.jmDataGridView1.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.jmDataGridView1_CellValueChanged);
+            this.jmDataGridView1.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.jmDataGridView1_CellFormatting);
             // 
             // jmContextMenuStrip1
             // 

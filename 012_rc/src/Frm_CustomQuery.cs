@@ -425,6 +425,35 @@ namespace rc
             fzhi.Show();
         }
 
+        /// <summary>
+        /// Mono 的下拉单元格把所选的显示文字存作值：换回对应的 ValueMember(条件 name#type、公式 qid)。
+        /// </summary>
+        private void jmDataGridView1_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridViewComboBoxColumn col = e.RowIndex < 0 ? null : this.jmDataGridView1.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+            if (col == null || col.DataSource == null) return;
+            DataGridViewCell cell = this.jmDataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            foreach (DataRow dr in ((DataTable)col.DataSource).Rows)
+            {
+                if (dr[col.DisplayMember].Equals(cell.Value)) cell.Value = dr[col.ValueMember];
+            }
+        }
+
+        /// <summary>下拉单元格显示所存值(ValueMember)对应的文字</summary>
+        private void jmDataGridView1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            DataGridViewComboBoxColumn col = e.RowIndex < 0 ? null : this.jmDataGridView1.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+            if (col == null || col.DataSource == null) return;
+            foreach (DataRow dr in ((DataTable)col.DataSource).Rows)
+            {
+                if (dr[col.ValueMember].Equals(e.Value))
+                {
+                    e.Value = dr[col.DisplayMember];
+                    e.FormattingApplied = true;
+                }
+            }
+        }
+
         private void fzhi_InuptCloseing(EventArgsJM e)
         {
             // Jminute is used as the row index. Jtaskid becomes the shown text and Queryvale the

@@ -10,7 +10,7 @@ namespace RCINK
     {
         /// <summary>
         /// 日程任务：以 Config.xml 中保存的登录(同主程序：Auto，或 Save 且不要求每次登录)为当前用户，打开 Form1。
-        /// 没有保存的登录时不带用户运行，需要权限的功能(提取好友)拒绝。
+        /// 没有可取的保存登录时，同主程序先以登录窗登录。
         /// </summary>
         [STAThread]
         static void Main()
@@ -29,6 +29,12 @@ namespace RCINK
                 {
                     if (row["YongName"].ToString() == name && jjm.jiemi(row["dengluPwd"].ToString()) == pwd) DebugFoldClass.Userid = row["bianhao"].ToString();
                 }
+            }
+            if (string.IsNullOrEmpty(DebugFoldClass.Userid))
+            {
+                qd.FrmLogin login = new qd.FrmLogin();
+                if (login.ShowDialog() != DialogResult.OK) return;
+                DebugFoldClass.Userid = login.Userid;
             }
             Application.Run(new Form1());
         }

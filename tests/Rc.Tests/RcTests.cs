@@ -178,10 +178,14 @@ namespace Rc.Tests
             {
                 var grid = F<DataGridView>(f, "jmDataGridView1");
                 var row = grid.Rows[grid.Rows[0].IsNewRow ? grid.Rows.Add() : 0];
-                row.Cells["Column1"].Value = "administercycle#2";
-                row.Cells["Column2"].Value = "=";
-                row.Cells["Column3"].Value = "每天";
-                row.Cells["Column3"].Tag = "000402";
+                // Mono's drop-down cells keep the shown text; the value popup offers the 管理周期 entries.
+                grid.CurrentCell = row.Cells[2];
+                row.Cells["Column1"].Value = "管理周期";
+                row.Cells["Column2"].Value = "等于";
+                Call(f, "jmDataGridView1_CellClick", null, new DataGridViewCellEventArgs(2, row.Index));
+                var zhi = Application.OpenForms.OfType<Frm_ZHI>().Single();
+                F<ComboBox>(zhi, "jmComboBox2").SelectedValue = "000402";
+                zhi.Close();
                 F<TextBox>(f, "jmTextBox1").Text = "每天的";
                 Call(f, "jmButton1_Click", null, EventArgs.Empty);
                 grid.Rows.Clear();
@@ -192,7 +196,7 @@ namespace Rc.Tests
             Call(list, "jm_tsbtn_cx_Click", null, EventArgs.Empty);
 
             Assert.Equal("晨会", Names(list));
-            Assert.Contains("<每天的 VZHI=\"000402\" />", File.ReadAllText(Path.Combine(Dir, "task.xml")));
+            Assert.Contains("<每天的 TJ=\"DataZDMX_2.name#2\" />", File.ReadAllText(Path.Combine(Dir, "task.xml")));
             Call(list, "jm_tsbtn_all_Click", null, EventArgs.Empty);
             Assert.Equal("周报,年检,晨会", Names(list));
         }
