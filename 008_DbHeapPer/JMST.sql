@@ -137,7 +137,7 @@ CREATE VIEW View_ZDZY AS SELECT zhongyaoxing AS mxID FROM linkman UNION ALL SELE
  UNION ALL SELECT zhongyaoxing FROM kehu UNION ALL SELECT hangye FROM kehu UNION ALL SELECT laiyuan FROM kehu UNION ALL SELECT chengshoudu FROM kehu
  UNION ALL SELECT celuetype FROM task UNION ALL SELECT biaoji FROM task UNION ALL SELECT affairaction FROM task UNION ALL SELECT administercycle FROM task
  UNION ALL SELECT jsfs FROM income UNION ALL SELECT ywlx FROM income UNION ALL SELECT bz FROM income UNION ALL SELECT accounttypeID FROM income
- UNION ALL SELECT gx FROM RenMaiQuan UNION ALL SELECT HDXZ FROM XinHuoDongJiLu UNION ALL SELECT HDZT FROM XinHuoDongJiLu;
+ UNION ALL SELECT gx FROM RenMaiQuan UNION ALL SELECT HDXZ FROM XinHuoDongJiLu UNION ALL SELECT HDZT FROM XinHuoDongJiLu UNION ALL SELECT mblx FROM Target;
 
 -- dal 读取的视图: 取出关联的分组名、字典名等(列名按界面读取的写法, 如 "DataZDMX.name")
 CREATE VIEW VIEW_lxr AS select linkman.*,fenzu.fenName,zy.name as "DataZDMX.name",gx.name as "DataZDMX_1.name",bz.name as "DataZDMX_2.name",jx.name as "DataZDMX_3.name",xl.mxName from ((((((linkman left join fenzu on linkman.xiangxifenzu=fenzu.fenID) left join DataZDMX zy on linkman.zhongyaoxing=zy.mxID) left join DataZDMX gx on linkman.guanxi=gx.mxID) left join DataZDMX bz on linkman.bingzhongid=bz.mxID) left join DataZDMX jx on linkman.junxianid=jx.mxID) left join DataSJZDMX xl on linkman.xueli=xl.mxID);

@@ -224,12 +224,13 @@ namespace Xtfw.Tests
             Edit(f, "jm_dgv_CellBeginEdit", "jm_dgv_CellEndEdit", g, r, "name", "关键");
             Assert.Equal("关键", new DataZDMX().selectsjzd("name", "where mxID='" + id + "'"));
 
-            new User().UpdateUser("insert into linkman(linkmanID,linkmanName,zhongyaoxing) values('000001','李','" + id + "')");
+            // An entry a goal uses (as its 目标分类) is kept; unused, it goes.
+            new User().UpdateUser("insert into Target(TargetID,biaoti,mblx) values('01','周报','" + id + "')");
             g.ClearSelection();
             g.Rows[r].Selected = true;
             Call(f, "deletesjzd");
             Assert.Equal("1", new DataZDMX().selectsjzd("count(*)", "where mxID='" + id + "'"));
-            new User().UpdateUser("delete from linkman");
+            new User().UpdateUser("delete from Target");
             Call(f, "deletesjzd");
             Assert.Equal("0", new DataZDMX().selectsjzd("count(*)", "where mxID='" + id + "'"));
         }
