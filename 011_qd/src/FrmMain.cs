@@ -182,7 +182,7 @@ namespace qd
         private void SkinChange()
         {
             this.ZBaseColor = DebugFoldClass.Colorskin;
-            OnSetControlColor(this.Controls, this.ZBaseColor);
+            Invalidate();
             foreach (Control page in pages.Values)
             {
                 UCFather uc = page as UCFather;

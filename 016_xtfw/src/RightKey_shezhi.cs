@@ -47,11 +47,13 @@ namespace xtfw
             this.toolStrip2.Name = "toolStrip2";
             this.toolStrip2.Size = new System.Drawing.Size(104, 56);
             this.tlsp_add.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.tlsp_add.Font = new System.Drawing.Font("宋体", 9F);
             this.tlsp_add.ForeColor = System.Drawing.Color.FromArgb(0, 78, 152);
             this.tlsp_add.Name = "tlsp_add";
             this.tlsp_add.Text = "新增";
             this.tlsp_add.Click += new System.EventHandler(this.tlspmi_d_Click);
             this.tlsp_delete.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.tlsp_delete.Font = new System.Drawing.Font("宋体", 9F);
             this.tlsp_delete.ForeColor = System.Drawing.Color.FromArgb(0, 78, 152);
             this.tlsp_delete.Margin = new System.Windows.Forms.Padding(0, 2, 0, 2);
             this.tlsp_delete.Name = "tlsp_delete";
