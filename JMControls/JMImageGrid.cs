@@ -68,6 +68,8 @@ namespace JMControls
         private void ShowPage()
         {
             pageindex = Math.Max(0, Math.Min(pageindex, Pages - 1));
+            // The designers add only the first page's letters as controls; the later pages' come in here.
+            for (int i = items.Count - 1; i >= 0; i--) if (items[i].Parent != this) Controls.Add(items[i]);
             for (int i = 0; i < items.Count; i++) items[i].Visible = i / pagecount == pageindex;
             Invalidate();
         }

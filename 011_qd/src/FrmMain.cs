@@ -48,7 +48,14 @@ namespace qd
             AddPage("我的账户", () => new lc.AccountLV());
             AddPage("系统设置", () => { xtfw.xitongguanli x = new xtfw.xitongguanli(); x.ChangeSkin += SkinChange; return x; });
             jm_ts_menu.Items.Add(jm_tsbtn_tools);
-            AddDialog("分组设置", () => new rm.GroupSettingsForm());
+            AddDialog("分组设置", () => new rm.GroupSettingsForm(), () =>
+            {
+                foreach (Control page in pages.Values)
+                {
+                    if (page is rm.lianxiren) ((rm.lianxiren)page).FillTV();
+                    if (page is rm.wanglaidanwei) ((rm.wanglaidanwei)page).FillTV();
+                }
+            });
             AddDialog("收支类别维护", () => new IncomeExpenseCategories.CategoryMaintenanceForm());
             AddDialog("组织部门设置", () => new rc.OrganizationForm());
             AddDialog("理财讲堂", () => new ggcx.Frm_LCJiangTang());
@@ -80,12 +87,13 @@ namespace qd
             jm_ts_menu.Items.Add(name, null, (s, e) => ShowPage(name));
         }
 
-        private void AddDialog(string name, Func<Form> make)
+        private void AddDialog(string name, Func<Form> make, Action after = null)
         {
             jm_tsbtn_tools.DropDownItems.Add(name, null, (s, e) =>
             {
                 using (Form f = make()) f.ShowDialog(this);
                 FillBriefing();
+                if (after != null) after();
             });
         }
 
