@@ -77,7 +77,8 @@ namespace qd
             notifyIcon1.ContextMenuStrip.Items.Add("退出", null, (s, e) => { exiting = true; Close(); });
             notifyIcon1.DoubleClick += (s, e) => ShowFromTray();
 
-            if (new BossDAL().GetName("zuixiaohua", "") == "1") this.WindowState = FormWindowState.Minimized;
+            // 启动程序直接进入托盘
+            if (new BossDAL().GetName("zuixiaohua", "") == "1") this.Shown += (s, e) => { Hide(); notifyIcon1.Visible = true; };
             ShowPage("简报");
         }
 
