@@ -197,6 +197,8 @@ namespace rc
             this.jmDataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.jmDataGridView1_CellClick);
             this.jmDataGridView1.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.jmDataGridView1_CellValueChanged);
             this.jmDataGridView1.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.jmDataGridView1_CellFormatting);
+            this.jmDataGridView1.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.jmDataGridView1_CellBeginEdit);
+            this.jmDataGridView1.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.jmDataGridView1_EditingControlShowing);
             // 
             // jmContextMenuStrip1
             // 

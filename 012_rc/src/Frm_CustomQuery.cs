@@ -264,6 +264,8 @@ namespace rc
                 // GS, ZHI, VZHI, so eight elements give two grid rows. Rows.Add(n) inserts them
                 // ahead of the empty new-row line at the bottom.
                 this.jmDataGridView1.Rows.Add(xl.Count / 4);
+                // 先结束首格的编辑(Mono 的下拉编辑框离开时会把它的显示项写回)，再填入所存的值
+                this.jmDataGridView1.CurrentCell = null;
                 int fieldindex = 0;
                 int i = 0;
                 foreach (XmlNode node in xl)
@@ -437,6 +439,20 @@ namespace rc
             {
                 if (dr[col.DisplayMember].Equals(cell.Value)) cell.Value = dr[col.ValueMember];
             }
+        }
+
+        /// <summary>进入编辑前的值：Mono 的下拉编辑框一出现就选中第一项，出现后再选回此值</summary>
+        private object editValue;
+
+        private void jmDataGridView1_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            editValue = this.jmDataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+        }
+
+        private void jmDataGridView1_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            ComboBox cb = e.Control as ComboBox;
+            if (cb != null && editValue != null) cb.SelectedValue = editValue;
         }
 
         /// <summary>下拉单元格显示所存值(ValueMember)对应的文字</summary>

@@ -191,6 +191,7 @@ namespace Rc.Tests
                 grid.Rows.Clear();
                 var saved = F<ListBox>(f, "listBox1");
                 saved.SelectedIndex = saved.Items.IndexOf("每天的");
+                grid.CurrentCell = grid.Rows[0].Cells[1]; // moving on keeps the loaded field
                 Call(f, "listBox1_MouseDoubleClick", null, null);
             };
             Call(list, "jm_tsbtn_cx_Click", null, EventArgs.Empty);
