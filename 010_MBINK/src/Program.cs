@@ -1,8 +1,5 @@
 using System;
-using System.Data;
 using System.Windows.Forms;
-using dal;
-using norneto;
 
 namespace MBINK
 {
@@ -17,25 +14,7 @@ namespace MBINK
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            string config = Application.StartupPath + "\\Config.xml";
-            string key = "/configuration/appSettings/add[@key='{0}']";
-            if (DbHeapPer.XmlHelper.Read(config, string.Format(key, "Auto"), "value") == "TRUE"
-                || (DbHeapPer.XmlHelper.Read(config, string.Format(key, "Save"), "value") == "TRUE" && new BossDAL().GetName("denglu", "") != "1"))
-            {
-                jiajiemi jjm = new jiajiemi();
-                string name = jjm.jiemi(DbHeapPer.XmlHelper.Read(config, string.Format(key, "User"), "value"));
-                string pwd = jjm.jiemi(DbHeapPer.XmlHelper.Read(config, string.Format(key, "Pass"), "value"));
-                foreach (DataRow row in new User().UserFill("bianhao,YongName,dengluPwd", "where bianhao<>'9999'").Rows)
-                {
-                    if (row["YongName"].ToString() == name && jjm.jiemi(row["dengluPwd"].ToString()) == pwd) DebugFoldClass.Userid = row["bianhao"].ToString();
-                }
-            }
-            if (string.IsNullOrEmpty(DebugFoldClass.Userid))
-            {
-                qd.FrmLogin login = new qd.FrmLogin();
-                if (login.ShowDialog() != DialogResult.OK) return;
-                DebugFoldClass.Userid = login.Userid;
-            }
+            if (!qd.FrmLogin.Login()) return;
             Application.Run(new Form1());
         }
     }

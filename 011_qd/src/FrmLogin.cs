@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using dal;
 using norneto;
 
 namespace qd
@@ -39,6 +40,23 @@ namespace qd
             this.ZIsdrawIcon = true;
             this.ZIsdrawText = true;
             if (Program.Config("Save") == "TRUE") jm_txt_name.Text = new jiajiemi().jiemi(Program.Config("User"));
+        }
+
+        /// <summary>
+        /// Takes the stored login, else asks for one, and sets DebugFoldClass.Userid (the main program,
+        /// RCINK and MBINK); false when the user gives up.
+        /// </summary>
+        public static bool Login()
+        {
+            string userid = Program.StoredLogin();
+            if (userid == null)
+            {
+                FrmLogin login = new FrmLogin();
+                if (login.ShowDialog() != DialogResult.OK) return false;
+                userid = login.Userid;
+            }
+            DebugFoldClass.Userid = userid;
+            return true;
         }
 
         private void jm_btn_z_Click(object sender, EventArgs e)

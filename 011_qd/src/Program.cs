@@ -23,14 +23,7 @@ namespace qd
                 if (new FrmChuShiHua().ShowDialog() != DialogResult.OK) return;
                 new FrmJmGuide().ShowDialog();
             }
-            string userid = StoredLogin();
-            if (userid == null)
-            {
-                FrmLogin login = new FrmLogin();
-                if (login.ShowDialog() != DialogResult.OK) return;
-                userid = login.Userid;
-            }
-            DebugFoldClass.Userid = userid;
+            if (!FrmLogin.Login()) return;
             Application.Run(new FrmMain());
         }
 
