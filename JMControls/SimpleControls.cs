@@ -4,7 +4,18 @@ using System.Windows.Forms;
 
 namespace JMControls
 {
-    public class JMComboBox : ComboBox { }
+    public class JMComboBox : ComboBox
+    {
+        /// <summary>
+        /// As on .NET, a list the system draws (DrawMode Normal) keeps its font's item height: Mono would take a
+        /// smaller height set here and draw the items blank.
+        /// </summary>
+        public new int ItemHeight
+        {
+            get { return base.ItemHeight; }
+            set { if (DrawMode != DrawMode.Normal) base.ItemHeight = value; }
+        }
+    }
 
     public class JMCheckBox : CheckBox { }
 

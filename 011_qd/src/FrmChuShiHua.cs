@@ -489,13 +489,13 @@ namespace qd
 
         private void jmPanelStep1_NextButtonClick(JMPanelStep sender, WizardClickEventArgs args)
         {
-            // Next starts from the cancel state VerUserName last left in argss. A failed
-            // account-name check from the name box's Leave event therefore blocks Next, on
-            // whichever step is showing, until a later check passes.
+            // Next starts from the cancel state VerUserName last left in argss; on the first
+            // step the account name is checked again and a failed check cancels the step.
             args.Cancel = argss.Cancel;
             if (jmPanelStep1.Selectindex == 0)
             {
-                if (!VerUserName()) { return; }
+                args.Cancel = !VerUserName();
+                if (args.Cancel) { return; }
                 if (jm_txt_upwd.Text.Trim() == "")
                 {
                     jm_pb_pwdYZ.Visible = true;

@@ -64,6 +64,9 @@ namespace qd
         {
             this._isSaveData = true;
             this.InitializeComponent();
+            // The two modes stand in separate group boxes: ticking one unticks the other.
+            this.pn3_rdbtn1.CheckedChanged += (s, e) => this.pn3_rdbtn2.Checked = !this.pn3_rdbtn1.Checked;
+            this.pn3_rdbtn2.CheckedChanged += (s, e) => this.pn3_rdbtn1.Checked = !this.pn3_rdbtn2.Checked;
             // A value of -1 means no cell edit has begun yet. The save path indexes rows with this
             // value.
             this.editrowindex = -1;
@@ -987,8 +990,8 @@ namespace qd
         private void pn5_btn1_Click(object sender, EventArgs e)
         {
             // The tutorial executable is expected beside the application. If it is missing,
-            // Process.Start throws, and the wizard stays open.
-            System.Diagnostics.Process.Start(Application.StartupPath+"\\XXJC.exe");
+            // Process.Start throws.
+            System.Diagnostics.Process.Start(System.IO.Path.Combine(Application.StartupPath, "XXJC.exe"));
         }
         private void jmPanelStep1_ExitButtonClick(object sender, EventArgs e)
         {

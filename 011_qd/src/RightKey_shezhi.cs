@@ -25,12 +25,13 @@ namespace qd
             this.toolStrip2.AutoSize = false;
             this.toolStrip2.BackColor = Color.Transparent;
             this.toolStrip2.Dock = DockStyle.None;
+            this.toolStrip2.Font = new Font("宋体", 9F);
             this.toolStrip2.GripStyle = ToolStripGripStyle.Hidden;
             this.toolStrip2.Items.AddRange(new ToolStripItem[] { this.tlsp_add, this.tlsp_delete });
             this.toolStrip2.LayoutStyle = ToolStripLayoutStyle.Table;
             this.toolStrip2.Location = new Point(22, 5);
             this.toolStrip2.Name = "toolStrip2";
-            this.toolStrip2.Size = new Size(104, 56);
+            this.toolStrip2.Size = new Size(104, 60);
             this.tlsp_add.DisplayStyle = ToolStripItemDisplayStyle.Text;
             this.tlsp_add.ForeColor = Color.FromArgb(0, 78, 152);
             this.tlsp_add.Name = "tlsp_add";
@@ -42,7 +43,7 @@ namespace qd
             this.tlsp_delete.Name = "tlsp_delete";
             this.tlsp_delete.Text = "删除";
             this.tlsp_delete.Click += new EventHandler(this.tlspmi_d_Click);
-            this.ClientSize = new Size(125, 51);
+            this.ClientSize = new Size(125, 66);
             this.Controls.Add(this.toolStrip2);
             this.Name = "RightKey_shezhi";
             this.ShowIcon = false;

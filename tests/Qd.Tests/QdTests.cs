@@ -35,6 +35,9 @@ namespace Qd.Tests
                 {
                     f.Show();
                     JMPanelStep step = TestSupport.Get<JMPanelStep>(f, "jmPanelStep1");
+                    TestSupport.Get<JMTextBox>(f, "jm_txt_uname").Text = "ab";
+                    Next(f, step);
+                    Assert.Equal(0, step.Selectindex);
                     TestSupport.Get<JMTextBox>(f, "jm_txt_uname").Text = "zhangsan";
                     TestSupport.Get<JMTextBox>(f, "jm_txt_upwd").Text = "abc123";
                     TestSupport.Get<JMTextBox>(f, "jm_txt_PwdOne").Text = "abc123";
@@ -64,6 +67,24 @@ namespace Qd.Tests
             finally
             {
                 File.WriteAllText(config, kept);
+            }
+        }
+
+        [Fact]
+        public void GuideSavesTheBasicStartUpSettingsWhenTicked()
+        {
+            TestSupport.FreshDb();
+            using (FrmJmGuide f = new FrmJmGuide())
+            {
+                f.Show();
+                JMPanelStep step = TestSupport.Get<JMPanelStep>(f, "jmPanelStep1");
+                Next(f, step);
+                Next(f, step);
+                Assert.Equal(2, step.Selectindex);
+                TestSupport.Get<RadioButton>(f, "pn3_rdbtn2").Checked = true;
+                Assert.False(TestSupport.Get<RadioButton>(f, "pn3_rdbtn1").Checked);
+                Next(f, step);
+                Assert.Equal("1|0", new BossDAL().GetName("kaijiqidong", "") + "|" + new BossDAL().GetName("zuixiaohua", ""));
             }
         }
 
