@@ -26,11 +26,14 @@ namespace norneto
         }
 
         /// <summary>
-        /// 用默认浏览器打开网址
+        /// 用默认浏览器打开网址（Unix 上交给 xdg-open：Mono 的 Process.Start(url) 打不开网址）
         /// </summary>
         public static void DefaultIE(string url)
         {
-            Process.Start(url);
+            if (System.Environment.OSVersion.Platform == System.PlatformID.Unix)
+                Process.Start(new ProcessStartInfo("xdg-open", "\"" + url + "\"") { UseShellExecute = false });
+            else
+                Process.Start(url);
         }
     }
 }

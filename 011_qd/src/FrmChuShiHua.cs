@@ -1022,7 +1022,7 @@ namespace qd
                 MessageBox.Show("无法访问连接！");
             }
             else
-                Process.Start(url);
+                KaiJiQD.DefaultIE(url);
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using dal;
@@ -66,6 +67,15 @@ namespace Ggcx.Tests
                 TestSupport.Call(f, "jm_btn_cz_Click", null, EventArgs.Empty);
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("http://localhost/1", grid.Rows[0].Cells["wangzhi"].Value);
+                // A double-click hands the lecture's page to the browser (xdg-open on Unix; here one that notes the URL).
+                string bin = Path.Combine(Path.GetTempPath(), "xdg" + Guid.NewGuid().ToString("N")), opened = Path.Combine(bin, "opened");
+                Directory.CreateDirectory(bin);
+                File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > " + opened + "\n");
+                Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+                Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
+                TestSupport.Call(f, "jm_dgv_lcjiangtang_CellMouseDoubleClick", grid, new DataGridViewCellMouseEventArgs(0, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
+                for (int i = 0; i < 50 && (!File.Exists(opened) || new FileInfo(opened).Length == 0); i++) System.Threading.Thread.Sleep(100);
+                Assert.Equal("http://localhost/1", File.ReadAllText(opened).Trim());
             }
             File.Delete(xml);
         }
