@@ -45,6 +45,21 @@ namespace JMControls
             e.Handled = true;
         }
 
+        /// <summary>
+        /// As on .NET, a left click selects the clicked cell or row before CellClick is raised (Mono makes the cell
+        /// current first but selects it only after CellClick, so handlers reading SelectedRows saw the row before).
+        /// </summary>
+        protected override void OnCellMouseDown(DataGridViewCellMouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left && e.RowIndex >= 0 && e.ColumnIndex >= 0 && ModifierKeys == Keys.None)
+            {
+                ClearSelection();
+                if (SelectionMode == DataGridViewSelectionMode.FullRowSelect) Rows[e.RowIndex].Selected = true;
+                else this[e.ColumnIndex, e.RowIndex].Selected = true;
+            }
+            base.OnCellMouseDown(e);
+        }
+
         /// <summary>The edit box cannot take the designers' transparent row colour: it gets it opaque.</summary>
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {

@@ -230,11 +230,11 @@ namespace rm
         private void tlsp_shitujiansuo_Click(object sender, EventArgs e)
         {
             // The 100-pixel threshold lies between the collapsed height (21) and the expanded
-            // height (130), so each click flips the state. Changing either height past 100 would
+            // height (160), so each click flips the state. Changing either height past 100 would
             // stop the toggle from working.
             if (toolStrip1.Height < 100)
             {
-                toolStrip1.Height = 130;
+                toolStrip1.Height = 160;
                 // The arrow in the caption shows the state: ↑ when the bar is expanded, ↓ when it
                 // is collapsed.
                 toolStripButton1.Text = "  视图检索↑";

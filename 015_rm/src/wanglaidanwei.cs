@@ -36,7 +36,7 @@ namespace rm
         private void tlsp_shitujiansuo_Click(object sender, EventArgs e)
         {
             // Uses a height threshold to tell whether the strip is open. Collapsed it is 21 px,
-            // showing only the toggle button; expanded it is 130 px, showing the date filters.
+            // showing only the toggle button; expanded it is 160 px, showing the date filters.
             if (toolStrip1.Height >= 100)
             {
                 toolStrip1.Height = 21;
@@ -44,7 +44,7 @@ namespace rm
             }
             else
             {
-                toolStrip1.Height = 130;
+                toolStrip1.Height = 160;
                 toolStripButton1.Text = "  视图检索↑";
             }
         }

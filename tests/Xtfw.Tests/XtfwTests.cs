@@ -153,6 +153,27 @@ namespace Xtfw.Tests
             Assert.Equal("1", new State().selectgj("count(*)", "where StateID='001'"));
         }
 
+        /// <summary>A left click on a grid cell as the mouse gives it: down, then up.</summary>
+        static void Click(DataGridView g, int row, string col)
+        {
+            Rectangle r = g.GetCellDisplayRectangle(g.Columns[col].Index, row, false);
+            var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + 3, r.Y + 3, 0);
+            foreach (string m in new[] { "OnMouseDown", "OnMouseUp" })
+                typeof(Control).GetMethod(m, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { e });
+        }
+
+        [Fact]
+        public void ClickedProvinceListsItsOwnRegions()
+        {
+            var p = Open();
+            F<TabControl>(p, "jmTabControl1").SelectedTab = F<TabPage>(p, "tabPage3");
+            Click(F<DataGridView>(p, "stateGrid"), 0, "State");
+            var provinces = F<DataGridView>(p, "jm_dgv_shengzhou");
+            Click(provinces, 0, "Province");
+            Click(provinces, 1, "Province");
+            Assert.Equal("上海", F<DataGridView>(p, "jm_dgv_diqu").Rows.Cast<DataGridViewRow>().Single().Cells["CityName"].Value);
+        }
+
         [Fact]
         public void MailboxIsSavedEncryptedAndReadBack()
         {
