@@ -122,19 +122,32 @@ namespace JMControls
 
     /// <summary>
     /// The editor's text box. Mono writes a character above U+00FF as \'XXXX, which RTF readers take
-    /// for \'XX and two letters; SaveFile writes it as \uN? instead, which they read back.
+    /// for \'XX and two letters; SaveFile and Copy write it as \uN? instead, which they read back.
     /// </summary>
     public class JMRichTextBox : RichTextBox
     {
         public new void SaveFile(string path)
         {
-            string rtf = Rtf;
+            File.WriteAllText(path, Wide(Rtf, Text));
+        }
+
+        /// <summary>Puts the selection on the clipboard as Mono does (text and RTF), the RTF as SaveFile writes it.</summary>
+        public new void Copy()
+        {
+            DataObject data = new DataObject();
+            data.SetData(DataFormats.Text, SelectedText);
+            data.SetData(DataFormats.Rtf, Wide(SelectedRtf, SelectedText));
+            Clipboard.SetDataObject(data);
+        }
+
+        private static string Wide(string rtf, string text)
+        {
             List<char> wide = new List<char>();
-            foreach (char c in Text) if (c > 0xFF && !wide.Contains(c)) wide.Add(c);
+            foreach (char c in text) if (c > 0xFF && !wide.Contains(c)) wide.Add(c);
             wide.Sort();
             wide.Reverse();
             foreach (char c in wide) rtf = rtf.Replace("\\'" + ((int)c).ToString("X2"), "\\u" + (short)c + "?");
-            File.WriteAllText(path, rtf);
+            return rtf;
         }
     }
 }

@@ -86,7 +86,8 @@ namespace norneto
             if (name == "")
             {
                 MessageBox.Show("名称不能为空！");
-                FillDGV();
+                // The grid is refilled once the edit has ended: refilling it here, while Enter still moves on, ends the program.
+                BeginInvoke(new MethodInvoker(FillDGV));
                 return;
             }
             new TableDAL().Exec("update " + table + " set " + namecol + "=@p0 where " + idcol + "=@p1", name, row.Cells[0].Value);

@@ -132,6 +132,25 @@ namespace NornetoDialogs.Tests
         }
 
         [Fact]
+        public void AnEmptyNameIsRefusedAndTheDialogKeepsTheOldName()
+        {
+            FrmXinQing f = new FrmXinQing("心情维护", "xinqing", "xinqingname", "xinqingID");
+            f.Show();
+            DataGridView g = Get<DataGridView>(f, "jm_dgv");
+            g.CurrentCell = g.Rows[0].Cells[2];
+            g.BeginEdit(true);
+            g.EditingControl.Text = "";
+            // Enter ends the edit, as the user presses it.
+            string shown = global::Tests.Shared.TestSupport.Answer(DialogResult.OK, () =>
+                typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { Keys.Enter }));
+            Application.DoEvents();
+            Assert.Contains("名称不能为空", shown);
+            Assert.Equal("开心", g.Rows[0].Cells[2].Value);
+            Assert.Equal("开心", Str("select xinqingname from xinqing where xinqingID='01'"));
+            f.Close();
+        }
+
+        [Fact]
         public void CustomServerIsSavedAndHandedBackById()
         {
             FrmSmtp f = new FrmSmtp();

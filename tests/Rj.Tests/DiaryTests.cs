@@ -118,6 +118,29 @@ namespace Rj.Tests
         }
 
         [Fact]
+        public void ImportedRtfJoinsTheEntrysChineseBody()
+        {
+            var p = Open();
+            Write(p, "春游", "今天完成了计划", "01");
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".rtf");
+            File.WriteAllText(file, @"{\rtf1\ansi{\fonttbl\f0\fswiss Helvetica;}\f0\pard Imported text\par}");
+            var dialog = F<OpenFileDialog>(p, "ofdone");
+            dialog.FileName = file;
+            // The file dialog is answered with its Open button, as the user does.
+            answer.Stop();
+            var open = new Timer { Interval = 100 };
+            open.Tick += (s, e) =>
+            {
+                open.Stop();
+                ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
+            };
+            open.Start();
+            Call(p, "DaoRu");
+            answer.Start();
+            Assert.Equal("今天完成了计划Imported text", Body(p).Text.Trim());
+        }
+
+        [Fact]
         public void EachListFilterNarrowsTheList()
         {
             var p = Open();
