@@ -13,8 +13,7 @@ namespace norneto
         public void showForm(string dll, string className, object[] args)
         {
             Assembly asm = Assembly.LoadFrom(Path.Combine(Application.StartupPath, dll));
-            Form f = (Form)Activator.CreateInstance(asm.GetType(className, true), args);
-            f.ShowDialog();
+            using (Form f = (Form)Activator.CreateInstance(asm.GetType(className, true), args)) f.ShowDialog();
         }
     }
 }

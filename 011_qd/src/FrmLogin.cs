@@ -51,9 +51,11 @@ namespace qd
             string userid = Program.StoredLogin();
             if (userid == null)
             {
-                FrmLogin login = new FrmLogin();
-                if (login.ShowDialog() != DialogResult.OK) return false;
-                userid = login.Userid;
+                using (FrmLogin login = new FrmLogin())
+                {
+                    if (login.ShowDialog() != DialogResult.OK) return false;
+                    userid = login.Userid;
+                }
             }
             DebugFoldClass.Userid = userid;
             return true;

@@ -67,7 +67,7 @@ namespace qd
             AddDialog("发送推荐邮件", () => new xtfw.Frm_TuiJianYouJian());
             jm_tsbtn_tools.DropDownItems.Add("清空数据", null, (s, e) =>
             {
-                if (new xtfw.FrmHuanYuan().ShowDialog(this) == DialogResult.Yes) Application.Restart();
+                using (Form f = new xtfw.FrmHuanYuan()) if (f.ShowDialog(this) == DialogResult.Yes) Application.Restart();
             });
 
             notifyIcon1.Icon = SystemIcons.Application;

@@ -20,8 +20,8 @@ namespace qd
             Application.SetCompatibleTextRenderingDefault(false);
             if (FirstStart())
             {
-                if (new FrmChuShiHua().ShowDialog() != DialogResult.OK) return;
-                new FrmJmGuide().ShowDialog();
+                using (FrmChuShiHua f = new FrmChuShiHua()) if (f.ShowDialog() != DialogResult.OK) return;
+                using (FrmJmGuide f = new FrmJmGuide()) f.ShowDialog();
             }
             if (!FrmLogin.Login()) return;
             Application.Run(new FrmMain());

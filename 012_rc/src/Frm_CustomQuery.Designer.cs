@@ -196,6 +196,7 @@ namespace rc
             this.jmDataGridView1.Zxmlname = null;
             this.jmDataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.jmDataGridView1_CellClick);
             this.jmDataGridView1.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.jmDataGridView1_CellValueChanged);
+            this.jmDataGridView1.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.jmDataGridView1_CellEndEdit);
             this.jmDataGridView1.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.jmDataGridView1_CellFormatting);
             this.jmDataGridView1.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.jmDataGridView1_CellBeginEdit);
             this.jmDataGridView1.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.jmDataGridView1_EditingControlShowing);

@@ -441,6 +441,15 @@ namespace rc
             }
         }
 
+        /// <summary>新行(最后一行)上所选的值在编辑结束后才落到单元格里，且不引发 CellValueChanged：此时再换一次</summary>
+        private void jmDataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            BeginInvoke(new MethodInvoker(() =>
+            {
+                if (e.RowIndex < this.jmDataGridView1.Rows.Count) jmDataGridView1_CellValueChanged(sender, e);
+            }));
+        }
+
         /// <summary>进入编辑前的值：Mono 的下拉编辑框一出现就选中第一项，出现后再选回此值</summary>
         private object editValue;
 

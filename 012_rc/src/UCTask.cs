@@ -84,7 +84,7 @@ namespace rc
                 new taskDAL().InsertMail(_tktype == "" ? "1" : Zhi(_tktype), Zhi(_zq), em.FangEMail, em.ShouEMail, em.Zhuti, em.Neirong, em.Fujiang);
                 RiZhiGuanLi.RiZhi("新增邮件任务");
             };
-            frm.ShowDialog();
+            using (frm) frm.ShowDialog();
             FillWithQuery();
         }
 
@@ -105,7 +105,7 @@ namespace rc
                 new taskDAL().UpdateMail(taskID, em.FangEMail, em.ShouEMail, em.Zhuti, em.Neirong, em.Fujiang);
                 RiZhiGuanLi.RiZhi("修改邮件任务");
             };
-            frm.ShowDialog();
+            using (frm) frm.ShowDialog();
             FillWithQuery();
         }
 
@@ -128,7 +128,18 @@ namespace rc
                 zdy = where == "" ? "" : "(" + where + ")";
                 FillWithQuery();
             };
-            frm.ShowDialog();
+            // Modeless, owned by the task window: while a modal dialog is active Mono ignores the value popup's
+            // Close, and the popup never hands its value back. A close by the user hides the window and disposes it
+            // once the click that closed it is handled: Mono raises the query list's SelectedIndexChanged again on
+            // the mouse-up of the double-click that runs a query.
+            frm.FormClosing += (s, a) =>
+            {
+                if (a.CloseReason != CloseReason.UserClosing) return;
+                a.Cancel = true;
+                frm.Hide();
+                BeginInvoke(new MethodInvoker(frm.Dispose));
+            };
+            frm.Show(FindForm());
         }
 
         private void jm_tsbtn_all_Click(object sender, EventArgs e)

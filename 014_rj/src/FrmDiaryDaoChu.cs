@@ -79,7 +79,7 @@ namespace rj
             bool kan = false;
             if (siren.Rows.Count > 0 && !CheckQX.GetGuoQi("日记加密"))
             {
-                kan = new FrmRJFWMM().ShowDialog() == DialogResult.Yes;
+                using (FrmRJFWMM f = new FrmRJFWMM()) kan = f.ShowDialog() == DialogResult.Yes;
             }
             DataTable table = new Diary().DiaryFill("*", "where shanchu='0' order by Diarydate");
             string temp = Path.Combine(Path.GetTempPath(), "JMDiaryDaoChu");

@@ -174,32 +174,73 @@ namespace Rc.Tests
         {
             Tasks();
             var list = F<UCTask>(Open(new RCINK.Form1()), "taskLV");
-            modal[typeof(Frm_CustomQuery)] = f =>
-            {
-                var grid = F<DataGridView>(f, "jmDataGridView1");
-                var row = grid.Rows[grid.Rows[0].IsNewRow ? grid.Rows.Add() : 0];
-                // Mono's drop-down cells keep the shown text; the value popup offers the 管理周期 entries.
-                grid.CurrentCell = row.Cells[2];
-                row.Cells["Column1"].Value = "管理周期";
-                row.Cells["Column2"].Value = "等于";
-                Call(f, "jmDataGridView1_CellClick", null, new DataGridViewCellEventArgs(2, row.Index));
-                var zhi = Application.OpenForms.OfType<Frm_ZHI>().Single();
-                F<ComboBox>(zhi, "jmComboBox2").SelectedValue = "000402";
-                zhi.Close();
-                F<TextBox>(f, "jmTextBox1").Text = "每天的";
-                Call(f, "jmButton1_Click", null, EventArgs.Empty);
-                grid.Rows.Clear();
-                var saved = F<ListBox>(f, "listBox1");
-                saved.SelectedIndex = saved.Items.IndexOf("每天的");
-                grid.CurrentCell = grid.Rows[0].Cells[1]; // moving on keeps the loaded field
-                Call(f, "listBox1_MouseDoubleClick", null, null);
-            };
             Call(list, "jm_tsbtn_cx_Click", null, EventArgs.Empty);
+            var f = Application.OpenForms.OfType<Frm_CustomQuery>().Single(q => q.Visible);
+            var grid = F<DataGridView>(f, "jmDataGridView1");
+            var row = grid.Rows[grid.Rows[0].IsNewRow ? grid.Rows.Add() : 0];
+            // Mono's drop-down cells keep the shown text; the value popup offers the 管理周期 entries.
+            grid.CurrentCell = row.Cells[2];
+            row.Cells["Column1"].Value = "管理周期";
+            row.Cells["Column2"].Value = "等于";
+            Call(f, "jmDataGridView1_CellClick", null, new DataGridViewCellEventArgs(2, row.Index));
+            var zhi = Application.OpenForms.OfType<Frm_ZHI>().Single();
+            F<ComboBox>(zhi, "jmComboBox2").SelectedValue = "000402";
+            zhi.Close();
+            F<TextBox>(f, "jmTextBox1").Text = "每天的";
+            Call(f, "jmButton1_Click", null, EventArgs.Empty);
+            grid.Rows.Clear();
+            var saved = F<ListBox>(f, "listBox1");
+            saved.SelectedIndex = saved.Items.IndexOf("每天的");
+            grid.CurrentCell = grid.Rows[0].Cells[1]; // moving on keeps the loaded field
+            Call(f, "listBox1_MouseDoubleClick", null, null);
 
             Assert.Equal("晨会", Names(list));
             Assert.Contains("<每天的 TJ=\"DataZDMX_2.name#2\" />", File.ReadAllText(Path.Combine(Dir, "task.xml")));
             Call(list, "jm_tsbtn_all_Click", null, EventArgs.Empty);
             Assert.Equal("周报,年检,晨会", Names(list));
+        }
+
+        /// <summary>Chooses a drop-down cell's entry through its editor, as the user does.</summary>
+        static void Choose(DataGridView grid, int row, string col, string text)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[col];
+            grid.BeginEdit(true);
+            var cb = (ComboBox)grid.EditingControl;
+            cb.SelectedIndex = cb.FindStringExact(text);
+            grid.EndEdit();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void CustomQueryOfTwoConditionsChosenInTheEditorsFindsTheFriendsTask()
+        {
+            Tasks();
+            Sql("insert into linkman(linkmanID,linkmanName,ming,shanchu) values('0001','李','四','0')");
+            Sql("update task set linkman='0001' where taskID in ('202601010001','202601010003')");
+            Sql("update task set savestartup='1' where taskID='202601010003'");
+            var list = F<UCTask>(Open(new RCINK.Form1()), "taskLV");
+            Call(list, "jm_tsbtn_cx_Click", null, EventArgs.Empty);
+            var f = Application.OpenForms.OfType<Frm_CustomQuery>().Single(q => q.Visible);
+            var grid = F<DataGridView>(f, "jmDataGridView1");
+            Action<int, string, Action<Frm_ZHI>> condition = (row, field, value) =>
+            {
+                Choose(grid, row, "Column1", field);
+                Choose(grid, row, "Column2", "等于");
+                Call(f, "jmDataGridView1_CellClick", null, new DataGridViewCellEventArgs(2, row));
+                var zhi = Application.OpenForms.OfType<Frm_ZHI>().Single();
+                value(zhi);
+                zhi.Close();
+            };
+            condition(0, "已完成", zhi => F<RadioButton>(zhi, "jmRadioButton2").Checked = true);
+            condition(1, "好友", zhi => F<ComboBox>(zhi, "jmComboBox2").SelectedIndex = 0);
+            F<TextBox>(f, "jmTextBox1").Text = "李四的";
+            Call(f, "jmButton1_Click", null, EventArgs.Empty);
+            // The saved query is picked in the list (which loads it into the grid) and double-clicked.
+            F<ListBox>(f, "listBox1").SelectedIndex = 0;
+            Call(f, "listBox1_MouseDoubleClick", null, null);
+
+            Assert.Equal("周报", Names(list));
+            Assert.Contains("<李四的 TJ=\"(select linkmanName+ming from linkman where linkmanID=task.linkman)#5\" />", File.ReadAllText(Path.Combine(Dir, "task.xml")));
         }
 
         [Fact]

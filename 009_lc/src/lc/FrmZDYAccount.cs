@@ -26,7 +26,7 @@ namespace lc
             if (CheckQX.GetGuoQi("自定义账户"))
             {
                 jm_btn_add.Enabled = jm_btn_update.Enabled = jm_btn_delete.Enabled = false;
-                new Frm_viptishi().ShowDialog();
+                using (Frm_viptishi f = new Frm_viptishi()) f.ShowDialog();
             }
         }
 
