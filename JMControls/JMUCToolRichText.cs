@@ -123,9 +123,30 @@ namespace JMControls
     /// <summary>
     /// The editor's text box. Mono writes a character above U+00FF as \'XXXX, which RTF readers take
     /// for \'XX and two letters; SaveFile and Copy write it as \uN? instead, which they read back.
+    /// Mono lists RTF on the clipboard beside plain text even when only text was put there, and pastes
+    /// that text as RTF (one ? a Chinese character); Paste and Ctrl+V insert it as text instead.
     /// </summary>
     public class JMRichTextBox : RichTextBox
     {
+        public new void Paste()
+        {
+            string rtf = Clipboard.GetData(DataFormats.Rtf) as string;
+            if (Clipboard.ContainsText() && (rtf == null || !rtf.StartsWith("{\\rtf")))
+                SelectedText = Clipboard.GetText();
+            else
+                base.Paste();
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (!ReadOnly && (keyData == (Keys.Control | Keys.V) || keyData == (Keys.Shift | Keys.Insert)))
+            {
+                Paste();
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
         public new void SaveFile(string path)
         {
             File.WriteAllText(path, Wide(Rtf, Text));

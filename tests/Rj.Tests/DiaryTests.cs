@@ -141,6 +141,27 @@ namespace Rj.Tests
         }
 
         [Fact]
+        public void PlainChineseTextPastedIntoTheBodyIsKept()
+        {
+            // Another program's plain text: Mono lists it under RTF too.
+            var data = new DataObject();
+            data.SetData(DataFormats.Text, "我们去公园");
+            data.SetData(DataFormats.Rtf, "我们去公园");
+            Clipboard.SetDataObject(data);
+            var p = Open();
+            string id = Write(p, "春游", "今天", "01");
+            Body(p).SelectionStart = Body(p).TextLength;
+            // Ctrl+V as the editor's key handling receives it.
+            typeof(RichTextBox).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Body(p), new object[] { new Message(), Keys.Control | Keys.V });
+            Call(p, "jm_trt_Content_Leave", null, EventArgs.Empty);
+            hosts[0].Close();
+            var again = Open();
+            Show(again, id, "工作");
+            Assert.Equal("今天我们去公园", Body(again).Text.Trim());
+        }
+
+        [Fact]
         public void EachListFilterNarrowsTheList()
         {
             var p = Open();
