@@ -144,7 +144,20 @@ namespace JMControls
                 Paste();
                 return true;
             }
+            bool cut = keyData == (Keys.Control | Keys.X) || keyData == (Keys.Shift | Keys.Delete);
+            if (keyData == (Keys.Control | Keys.C) || keyData == (Keys.Control | Keys.Insert) || (cut && !ReadOnly))
+            {
+                Copy();
+                if (cut) SelectedText = "";
+                return true;
+            }
             return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>Selects the whole text; Mono's SelectAll selects nothing when the caret is at the end of a text ending in a line break.</summary>
+        public new void SelectAll()
+        {
+            Select(0, TextLength);
         }
 
         public new void SaveFile(string path)

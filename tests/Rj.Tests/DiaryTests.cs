@@ -121,7 +121,10 @@ namespace Rj.Tests
         public void ImportedRtfJoinsTheEntrysChineseBody()
         {
             var p = Open();
-            Write(p, "春游", "今天完成了计划", "01");
+            string id = Write(p, "春游", "今天完成了计划", "01");
+            // The saved entry reopened, the caret at the end of its body (a click below the text).
+            Show(p, id, "工作");
+            Body(p).SelectionStart = Body(p).TextLength;
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".rtf");
             File.WriteAllText(file, @"{\rtf1\ansi{\fonttbl\f0\fswiss Helvetica;}\f0\pard Imported text\par}");
             var dialog = F<OpenFileDialog>(p, "ofdone");
@@ -151,14 +154,37 @@ namespace Rj.Tests
             var p = Open();
             string id = Write(p, "春游", "今天", "01");
             Body(p).SelectionStart = Body(p).TextLength;
-            // Ctrl+V as the editor's key handling receives it.
-            typeof(RichTextBox).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(Body(p), new object[] { new Message(), Keys.Control | Keys.V });
+            Key(Body(p), Keys.Control | Keys.V);
             Call(p, "jm_trt_Content_Leave", null, EventArgs.Empty);
             hosts[0].Close();
             var again = Open();
             Show(again, id, "工作");
             Assert.Equal("今天我们去公园", Body(again).Text.Trim());
+        }
+
+        [Fact]
+        public void ChineseCopiedAndCutInTheBodyIsPastedBack()
+        {
+            var p = Open();
+            Write(p, "春游", "今天天气很好", "01");
+            Body(p).Select(0, 2);
+            Key(Body(p), Keys.Control | Keys.C);
+            Body(p).Select(Body(p).TextLength, 0);
+            Key(Body(p), Keys.Control | Keys.V);
+            Assert.Equal("今天天气很好今天", Body(p).Text.Trim());
+            Body(p).Select(2, 2);
+            Key(Body(p), Keys.Control | Keys.X);
+            Assert.Equal("今天很好今天", Body(p).Text.Trim());
+            Body(p).Select(0, 0);
+            Key(Body(p), Keys.Shift | Keys.Insert);
+            Assert.Equal("天气今天很好今天", Body(p).Text.Trim());
+        }
+
+        /// <summary>A key as the editor's key handling receives it.</summary>
+        static void Key(RichTextBox box, Keys keys)
+        {
+            typeof(RichTextBox).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(box, new object[] { new Message(), keys });
         }
 
         [Fact]
