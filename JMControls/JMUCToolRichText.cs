@@ -125,6 +125,8 @@ namespace JMControls
     /// for \'XX and two letters; SaveFile and Copy write it as \uN? instead, which they read back.
     /// Mono lists RTF on the clipboard beside plain text even when only text was put there, and pastes
     /// that text as RTF (one ? a Chinese character); Paste and Ctrl+V insert it as text instead.
+    /// Mono's RTF paste can insert the text and then throw placing the caret on a line that is not there;
+    /// Paste then puts the caret back where Mono left it, so the next key types.
     /// </summary>
     public class JMRichTextBox : RichTextBox
     {
@@ -134,7 +136,8 @@ namespace JMControls
             if (Clipboard.ContainsText() && (rtf == null || !rtf.StartsWith("{\\rtf")))
                 SelectedText = Clipboard.GetText();
             else
-                base.Paste();
+                try { base.Paste(); }
+                catch (NullReferenceException) { Select(SelectionStart, 0); }
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)

@@ -180,6 +180,20 @@ namespace Rj.Tests
             Assert.Equal("天气今天很好今天", Body(p).Text.Trim());
         }
 
+        [Fact]
+        public void ALineBreakCopiedAndPastedOnTheFirstLineKeepsTheBodyUsable()
+        {
+            var p = Open();
+            Write(p, "春天", "", "01");
+            Body(p).SelectedText = "春天来了 ok\n";
+            Body(p).Select(0, 2);
+            Key(Body(p), Keys.Control | Keys.C);
+            Body(p).Select(7, 0);
+            Key(Body(p), Keys.Control | Keys.V);
+            Body(p).SelectedText = "X";
+            Assert.Equal("春天来了 ok春天X", Body(p).Text.Trim());
+        }
+
         /// <summary>A key as the editor's key handling receives it.</summary>
         static void Key(RichTextBox box, Keys keys)
         {
