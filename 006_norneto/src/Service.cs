@@ -299,11 +299,10 @@ namespace norneto
                 + "',vipdiqu='" + SqlText(dr["Diqu"].ToString()) + "',shouruqingkuang='" + SqlText(dr["Shouruqingkuang"].ToString())
                 + "',qqmsn='" + SqlText(dr["Qqmsn"].ToString()) + "',xueli='" + SqlText(dr["Xueli"].ToString())
                 + "',vipdangqianjibie='" + levels
-                + "',shengjicishu='K9cs0EvcfAs='{0},"
+                + "',shengjicishu='K9cs0EvcfAs='" + strWhere + ","
                 + "xvliehao='" + SqlText(dr["oljhm"].ToString())
                 + "',jihuoma='" + SqlText(dr["olxlh"].ToString())
                 + "',zhuceriqi='" + System.Convert.ToDateTime(dr["zhuceriqi"].ToString()).ToString("yyy-MM-dd") + "',shiyong='" + isnew + "',vipleijidate='" + jhjishu + "'";
-            sqlstr = string.Format(sqlstr, strWhere);
 
             new dal.VIPxinxi().update(sqlstr);
 
