@@ -177,7 +177,7 @@ namespace norneto
             User us = new User();
             DataTable dt = us.UserFill("*", "where pdadmin='1'");
             string pd = userpsword();
-            return zhi + "?id=" + pd;
+            return zhi + "?id=" + Uri.EscapeDataString(pd);
         }
 
         /// <summary>
