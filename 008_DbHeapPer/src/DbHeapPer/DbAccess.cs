@@ -483,9 +483,10 @@ namespace DbHeapPer
         {
             OleDbCommand command = GetCommand(connection, storedProcName, parameters);
             command.CommandTimeout = 0;
-            // Added after the caller's parameters so ExecuteProcNonQuery can read the procedure's
+            // Inserted before the caller's parameters, because OleDb binds by position and the
+            // return value comes first, so ExecuteProcNonQuery can read the procedure's
             // return value by this name once the command has run.
-            command.Parameters.Add(new OleDbParameter("ReturnValue", OleDbType.BigInt, 4, ParameterDirection.ReturnValue, false, 0, 0, string.Empty, DataRowVersion.Default, null));
+            command.Parameters.Insert(0, new OleDbParameter("ReturnValue", OleDbType.BigInt, 4, ParameterDirection.ReturnValue, false, 0, 0, string.Empty, DataRowVersion.Default, null));
             return command;
         }
     }
