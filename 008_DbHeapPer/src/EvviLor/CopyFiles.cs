@@ -43,10 +43,10 @@ namespace EvviLor
                 foreach (string f in files)
                 {
                     //如果目标文件为只读，则去掉只读
-                    FileInfo fi = new FileInfo(f);
-                    // This tests the source file's flags, not the target's. Setting Normal
+                    FileInfo fi = new FileInfo(varToDirectory + "\\" + Path.GetFileName(f));
+                    // This tests the target file's flags, when it exists. Setting Normal
                     // replaces every flag on it, not only ReadOnly.
-                    if (!(fi.Attributes.ToString().IndexOf("ReadOnly") == -1))
+                    if (fi.Exists && !(fi.Attributes.ToString().IndexOf("ReadOnly") == -1))
                     {
                          fi.Attributes=FileAttributes.Normal;
                     }
