@@ -215,13 +215,12 @@ namespace rc
             // Count - 1 skips the empty new-row line at the bottom.
             for (int i = 0; i < jmDataGridView1.Rows.Count-1; i++)
             {
-                // The first incomplete row ends the method at once. Rows before it stay written,
-                // and no message is shown.
-                if (this.jmDataGridView1.Rows[i].Cells["Column1"].Value == null) return;
-                if (this.jmDataGridView1.Rows[i].Cells["Column2"].Value == null) return;
+                // An incomplete row is skipped and not written; the other rows are still saved.
+                if (this.jmDataGridView1.Rows[i].Cells["Column1"].Value == null) continue;
+                if (this.jmDataGridView1.Rows[i].Cells["Column2"].Value == null) continue;
                 // Tag is checked rather than Value because Tag holds the value that gets saved and
                 // built into the condition.
-                if (this.jmDataGridView1.Rows[i].Cells["Column3"].Tag  == null) return;
+                if (this.jmDataGridView1.Rows[i].Cells["Column3"].Tag  == null) continue;
 
                 //开始写入xml
                 XmlHelper.Insert(Application.StartupPath + "\\" + this.TableName + ".xml", this.TableName + "//Querys", this.jmTextBox1.Text.Trim(), "TJ", this.jmDataGridView1.Rows[i].Cells["Column1"].Value.ToString());
@@ -320,9 +319,9 @@ namespace rc
             //重新写入
             for (int i = 0; i < this.jmDataGridView1.Rows.Count - 1; i++)
             {
-                if (this.jmDataGridView1.Rows[i].Cells["Column1"].Value == null) return;
-                if (this.jmDataGridView1.Rows[i].Cells["Column2"].Value == null) return;
-                if (this.jmDataGridView1.Rows[i].Cells["Column3"].Tag == null) return;
+                if (this.jmDataGridView1.Rows[i].Cells["Column1"].Value == null) continue;
+                if (this.jmDataGridView1.Rows[i].Cells["Column2"].Value == null) continue;
+                if (this.jmDataGridView1.Rows[i].Cells["Column3"].Tag == null) continue;
 
                 //开始写入xml
                 XmlHelper.Insert(Application.StartupPath + "\\" + this.TableName + ".xml", this.TableName + "//Querys", this.jmTextBox1.Text.Trim(), "TJ", this.jmDataGridView1.Rows[i].Cells["Column1"].Value.ToString());
@@ -375,6 +374,7 @@ namespace rc
             string str = "";
             for (int i = 0; i < this.jmDataGridView1.Rows.Count - 1; i++)
             {
+                if (jmDataGridView1.Rows[i].Cells["Column1"].Value == null || jmDataGridView1.Rows[i].Cells["Column2"].Value == null || jmDataGridView1.Rows[i].Cells["Column3"].Tag == null) continue;
                 if (!string.IsNullOrEmpty(str)) str += " and ";
                 // The saved value comes from Tag, not from the display text, with single quotes
                 // doubled. With NAME#varchar, Like and O'Brien the condition is NAME Like
@@ -406,7 +406,7 @@ namespace rc
         /// <param name="e"></param>
         private void jmDataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex <= -1) return;
+            if (e.RowIndex <= -1 || e.ColumnIndex < 0) return;
             if (jmDataGridView1.Rows[e.RowIndex].Cells["Column1"].Value == null) return;
             // The value editor depends on the field's type, so it opens only for the value column
             // and only after a field is chosen. Header clicks give RowIndex -1.
