@@ -541,6 +541,9 @@ namespace rc
 
             this.jm_txt_mid.Text = this.jm_tv.SelectedNode.Tag.ToString();
             this.jm_txt_mname.Text = this.jm_tv.SelectedNode.Text.ToString();
+            this.jm_txt_fzr.Tag = (this.jm_tv.SelectedNode as JMTreeNode).Fzrid;
+            this.jm_txt_fzr.Text = (this.jm_tv.SelectedNode as JMTreeNode).Fzr;
+            this.jm_txtxmms.Text = (this.jm_tv.SelectedNode as JMTreeNode).Znms;
 
             RiZhiGuanLi.RiZhi("组织修改");
         }
