@@ -59,8 +59,9 @@ namespace rm
                 jm_dgv_XHDJL.Rows[i].Cells["duixiang"].Value = dt.Rows[i]["linkmanNM"].ToString();
                 jm_dgv_XHDJL.Rows[i].Cells["fuzheren"].Value = dt.Rows[i]["HDFZR"].ToString();
                 jm_dgv_XHDJL.Rows[i].Cells["hdzt"].Value = dt.Rows[i]["DataZDMX_1.name"].ToString();
-                // Unlike the income grid, this line does not check for an empty date first.
-                jm_dgv_XHDJL.Rows[i].Cells["startdate"].Value = Convert.ToDateTime(dt.Rows[i]["StartDate"].ToString()).ToString("yyyy-MM-dd");
+                // As in the income grid, an empty date stays as an empty cell.
+                string sd = dt.Rows[i]["StartDate"].ToString();
+                jm_dgv_XHDJL.Rows[i].Cells["startdate"].Value = sd == "" ? "" : Convert.ToDateTime(sd).ToString("yyyy-MM-dd");
             }
         }
 
