@@ -71,13 +71,17 @@ namespace xtfw
                         mhgc.CreatTongBu(xinxitongbu.TongbuType.YONGXIANG, jjm.jiami(jm_txt_email.Text.Trim()), xinxitongbu.GuanLianType.邮箱);
                     }
                     mdal.updateMail(jm_txt_bianhao.Text, jm_combox_yonghu.SelectedValue.ToString(), jjm.jiami(jm_txt_email.Text.Trim()), jjm.jiami(jm_txt_email.Text.Trim().Substring(0, jm_txt_email.Text.Trim().IndexOf('@'))), jjm.jiami(jm_txt_yxpswd.Text.Trim()), jm_combox_fwq.SelectedValue.ToString());//修改
-                    // The edit path writes into the first selected grid row, so it relies on a row
-                    // having been selected by the cell click that loaded this mailID.
-                    jm_dgv_youxiang.SelectedRows[0].Cells["mailID"].Value = jm_txt_bianhao.Text;
-                    jm_dgv_youxiang.SelectedRows[0].Cells["bianhao"].Value = jm_combox_yonghu.Text;
-                    jm_dgv_youxiang.SelectedRows[0].Cells["Email"].Value = jm_txt_email.Text.Trim();
-                    jm_dgv_youxiang.SelectedRows[0].Cells["smtp"].Value = jm_combox_fwq.Text;
-                    jm_dgv_youxiang.SelectedRows[0].Cells["duankou"].Value = jm_txt_duankou.Text;
+                    // The edit path writes into the grid row that carries this mailID, whatever
+                    // row is currently selected.
+                    DataGridViewRow editRow = jm_dgv_youxiang.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => !r.IsNewRow && jm_txt_bianhao.Text == Convert.ToString(r.Cells["mailID"].Value));
+                    if (editRow != null)
+                    {
+                        editRow.Cells["mailID"].Value = jm_txt_bianhao.Text;
+                        editRow.Cells["bianhao"].Value = jm_combox_yonghu.Text;
+                        editRow.Cells["Email"].Value = jm_txt_email.Text.Trim();
+                        editRow.Cells["smtp"].Value = jm_combox_fwq.Text;
+                        editRow.Cells["duankou"].Value = jm_txt_duankou.Text;
+                    }
                 }
                 // Fields are cleared only after a successful save; a failed validation leaves them
                 // as typed.
