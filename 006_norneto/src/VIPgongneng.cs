@@ -372,9 +372,8 @@ namespace norneto
                             + "',shoujihaoma='" + zhuanyi(dt.Rows[0]["Shouji"].ToString()) + "',vipsex='" + zhuanyi(dt.Rows[0]["Xingbie"].ToString())
                             + "',hangye='" + zhuanyi(dt.Rows[0]["Hangye"].ToString()) + "',vipdiqu='" + zhuanyi(dt.Rows[0]["Diqu"].ToString()) + "',shouruqingkuang='" + zhuanyi(dt.Rows[0]["Shouruqingkuang"].ToString())
                             + "',qqmsn='" + zhuanyi(dt.Rows[0]["Qqmsn"].ToString()) + "',xueli='" + zhuanyi(dt.Rows[0]["Xueli"].ToString())
-                            + "',vipdangqianjibie='" + vipjibie + "',shengjicishu='" + "K9cs0EvcfAs=" + "'{0}"
+                            + "',vipdangqianjibie='" + vipjibie + "',shengjicishu='" + "K9cs0EvcfAs=" + "'" + _String
                             + ",xvliehao='" + zhuanyi(dt.Rows[0]["oljhm"].ToString()) + "',jihuoma='" + zhuanyi(dt.Rows[0]["olxlh"].ToString()) + "',zhuceriqi='" + Convert.ToDateTime(dt.Rows[0]["zhuceriqi"].ToString()).ToString("yyy-MM-dd") + "',shiyong='" + vipleijidate + "',vipleijidate='" + yqs + "'";
-                        st = string.Format(st, _String);
                         vx.update(st);
 
                         DataTable dtemall = ma.SelectEmail("where chushiEMail='1'");
