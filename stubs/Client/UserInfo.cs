@@ -102,11 +102,12 @@ namespace Client
         {
             using (SqliteConnection con = Open())
             {
-                if (sql.Contains("{0}"))
+                int at = sql.IndexOf("{0}");
+                if (at >= 0)
                 {
                     using (SqliteCommand id = new SqliteCommand("select ifnull(max(Userid), 0) + 1 from Userinfo", con))
                     {
-                        sql = string.Format(sql, id.ExecuteScalar());
+                        sql = sql.Substring(0, at) + id.ExecuteScalar() + sql.Substring(at + 3);
                     }
                 }
                 using (SqliteCommand cmd = new SqliteCommand(sql, con))
