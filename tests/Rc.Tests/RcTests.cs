@@ -186,12 +186,17 @@ namespace Rc.Tests
             var zhi = Application.OpenForms.OfType<Frm_ZHI>().Single();
             F<ComboBox>(zhi, "jmComboBox2").SelectedValue = "000402";
             zhi.Close();
+            // A row with only its field chosen is passed over when saving and running, and its
+            // row header opens nothing.
+            Func<DataGridViewRow> half = () => { var r = grid.Rows[grid.Rows.Add()]; grid.CurrentCell = r.Cells[2]; r.Cells["Column1"].Value = "管理周期"; return r; };
+            Call(f, "jmDataGridView1_CellClick", null, new DataGridViewCellEventArgs(-1, half().Index));
             F<TextBox>(f, "jmTextBox1").Text = "每天的";
             Call(f, "jmButton1_Click", null, EventArgs.Empty);
             grid.Rows.Clear();
             var saved = F<ListBox>(f, "listBox1");
             saved.SelectedIndex = saved.Items.IndexOf("每天的");
             grid.CurrentCell = grid.Rows[0].Cells[1]; // moving on keeps the loaded field
+            half();
             Call(f, "listBox1_MouseDoubleClick", null, null);
 
             Assert.Equal("晨会", Names(list));
@@ -266,6 +271,19 @@ namespace Rc.Tests
             }
             Assert.Equal("001 001001 ", ids());
             Assert.Single(tv.Nodes[0].Nodes);
+
+            // Renamed after 取消 and 修改, the unit keeps its leader and duties.
+            tv.SelectedNode = tv.Nodes[0].Nodes[0];
+            Call(org, "jm_ts_btn_m_Click", null, EventArgs.Empty);
+            F<TextBox>(org, "jm_txt_fzr").Tag = "0001";
+            F<TextBox>(org, "jm_txtxmms").Text = "记账";
+            Call(org, "jm_ts_btn_s_Click", null, EventArgs.Empty);
+            Call(org, "jm_ts_btn_n_Click", null, EventArgs.Empty);
+            Call(org, "jm_ts_btn_m_Click", null, EventArgs.Empty);
+            F<TextBox>(org, "jm_txt_mname").Text = "财会部";
+            Call(org, "jm_ts_btn_s_Click", null, EventArgs.Empty);
+            DataRow unit = new OrganizationDAL().selectdtOZ("where ozID='001001'").Rows[0];
+            Assert.Equal("财会部|0001|记账", unit["ozMC"] + "|" + unit["fzr"] + "|" + unit["znms"]);
 
             // Five levels at most.
             Sql("insert into Organization(ozID,ozMC) values('001001001','a'),('001001001001','b'),('001001001001001','c')");
