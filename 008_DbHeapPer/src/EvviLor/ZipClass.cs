@@ -15,17 +15,17 @@ namespace EvviLor
         /// <summary>
         /// FastZip 压缩文件方法
         /// </summary>
-        /// <param name="FileToZip">待压缩的文件夹</param>
         /// <param name="ZipedFile">压缩后的文件名</param>
+        /// <param name="FileToZip">待压缩的文件夹</param>
         /// <returns>true压缩成功，false压缩失败</returns>
-        public static bool ZipFile(string FileToZip, string ZipedFile)
+        public static bool ZipFile(string ZipedFile, string FileToZip)
         {
             try
             {
                 FastZip fz = new FastZip();
                 bool recursive = true;//将文件，包括子目录中的文件写入．空目录不包括在内
                 // An empty file filter puts every file into the archive.
-                fz.CreateZip(FileToZip, ZipedFile, recursive, "");
+                fz.CreateZip(ZipedFile, FileToZip, recursive, "");
                 return true;
             }
             catch (Exception ex)
