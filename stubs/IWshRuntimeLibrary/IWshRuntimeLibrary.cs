@@ -1,5 +1,5 @@
 // Stand-in for the Windows Script Host object model (COM, wshom.ocx), which Mono cannot load.
-// Only what 016_xtfw calls: WshShell.CreateShortcut and IWshShortcut's properties and Save().
+// Only what xtfw calls: WshShell.CreateShortcut and IWshShortcut's properties and Save().
 // Save() writes the shortcut file as a plain desktop entry naming its target.
 using System.IO;
 using System.Text;

@@ -4,7 +4,7 @@ using System.Text;
 namespace dal
 {
     /// <summary>
-    /// 人脉(015_rm)的编辑窗体用到的读写：按编号取 linkman/kehu/XinHuoDongJiLu 的一行，新增或修改一行，人脉圈成员。
+    /// 人脉(rm)的编辑窗体用到的读写：按编号取 linkman/kehu/XinHuoDongJiLu 的一行，新增或修改一行，人脉圈成员。
     /// </summary>
     public class RenMaiBianJi
     {
