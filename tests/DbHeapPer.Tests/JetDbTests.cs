@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using dbh::DbHeapPer;
 using Mono.Data.Sqlite;
 using Xunit;
@@ -92,6 +93,41 @@ namespace DbHeapPer.Tests
             row = db.ExecuteDataSet("select * from DataZD, DataZDMX where DataZD.zdID=DataZDMX.zdID and mxID='000001'").Tables["ds"].Rows[0];
             Assert.Equal("0001", row["DataZD.zdID"]);
             Assert.Equal("姓名", row["name"]);
+        }
+
+        public class Pet
+        {
+            [TbColAttribute.PrimaryKey] public string Name { get; set; }
+            public string Kind { get; set; }
+            [TbColAttribute.Identity] public int? Seq { get; set; }
+        }
+
+        public class Note
+        {
+            public string Text { get; set; }
+            public string Mood { get; set; }
+        }
+
+        [Fact]
+        public void ModelStatementsEndCleanlyAndAKeylessModelTouchesNoRow()
+        {
+            string file = FreshDb();
+            DbAccess db = Db(file);
+            db.ExecuteNonQuery("create table Pet(Name Text(20), Kind Text(20), Seq int)");
+            db.ExecuteNonQuery("create table Note(Text Text(20), Mood Text(20))");
+            var h = new DBHelperAccess("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + file + ";Jet OLEDB:Database Password=x", ConType.ConnectStr);
+            // Two rows that give the same statement, whose last property is an identity column.
+            Assert.True(h.Transaction(new List<Pet> { new Pet { Name = "a", Kind = "cat" }, new Pet { Name = "b", Kind = "dog" } }));
+            h.Insert(new Pet { Name = "c", Kind = "cow" });
+            h.Insert(new Note { Text = "x" }, true);
+            h.Insert(new Note { Text = "z" }, true);
+            Assert.Equal(1, h.Update(new Pet { Name = "a", Kind = "owl" }));
+            Assert.Equal(1, h.Update(new Note { Text = "y" }, "Text='x'", false, true));
+            Assert.Equal(0, h.Delete(new Note { Text = "y" }));
+            Assert.Equal(0, h.Update(new Note { Text = "w", Mood = "ok" }));
+            Assert.Equal(1, h.Delete(new Pet { Name = "c" }));
+            Assert.Equal("owl,dog", string.Join(",", db.ExecuteDataTable("select Kind from Pet order by Name").Rows.Cast<DataRow>().Select(r => r[0])));
+            Assert.Equal("y,z", string.Join(",", db.ExecuteDataTable("select Text from Note order by Text").Rows.Cast<DataRow>().Select(r => r[0])));
         }
 
         [Fact]

@@ -128,7 +128,9 @@ namespace DbHeapPer
                     }
                 }
                 strSql.Append(strWhere.ToString());
-                ret = db.ExecuteNonQuery(strSql.ToString(), oleDb);
+                // A type with no primary key gives no where clause; nothing is deleted rather
+                // than every row.
+                ret = strWhere.Length > 0 ? db.ExecuteNonQuery(strSql.ToString(), oleDb) : 0;
             }
             catch (Exception ex)
             {
@@ -351,7 +353,7 @@ namespace DbHeapPer
                 }
                 sbCol.Append(")");
                 sbPle.Append(")");
-                sbSql.Append(sbCol.ToString()).Append(sbPle);
+                sbSql.Append(sbCol.ToString().Replace(", )", ")")).Append(sbPle.ToString().Replace(", )", ")"));
                 ret = db.ExecuteNonQuery(sbSql.ToString(), oleDb);
             }
             catch (Exception ex)
@@ -434,7 +436,7 @@ namespace DbHeapPer
                 }
                 sbCol.Append(")");
                 sbPle.Append(")");
-                sbSql.Append(sbCol.ToString()).Append(sbPle);
+                sbSql.Append(sbCol.ToString().Replace(", )", ")")).Append(sbPle.ToString().Replace(", )", ")"));
                 ret = db.ExecuteNonQuery(sbSql.ToString(), oleDb);
             }
             catch (Exception ex)
@@ -812,10 +814,9 @@ namespace DbHeapPer
         {
             bool ret;
             Type t = new T().GetType();
-            // Each statement text is a Hashtable key, with its parameter list as the value. Two
-            // models with the same set of non-null, non-identity properties produce identical SQL.
-            // Hashtable.Add then throws on the duplicate key, so the call fails before
-            // ExecuteSqlTran runs.
+            // Each statement's StringBuilder is a Hashtable key, with its parameter array as the
+            // value. The builder is its own key, so two models that give the same SQL text still
+            // make two entries.
             Hashtable ht = new Hashtable();
             try
             {
@@ -860,8 +861,8 @@ namespace DbHeapPer
                         }
                         sbCol.Append(")");
                         sbPle.Append(")");
-                        sbSql.Append(sbCol.ToString()).Append(sbPle);
-                        ht.Add(sbSql.ToString(), oleDb);
+                        sbSql.Append(sbCol.ToString().Replace(", )", ")")).Append(sbPle.ToString().Replace(", )", ")"));
+                        ht.Add(sbSql, oleDb.ToArray());
                     }
                 }
                 db.ExecuteSqlTran(ht);
@@ -1009,7 +1010,7 @@ namespace DbHeapPer
                             origin.Add(new OleDbParameter("@" + p.Name, DBNull.Value));
                         }
                     }
-                    else//处理非主键字段
+                    else if (!ValidateAttribute.IsIdentity(p))//处理非主键字段,跳过自增字段
                     {
                         //控制空字段
                         if (obj != null)
@@ -1027,8 +1028,10 @@ namespace DbHeapPer
                 {
                     pam.Add(op);
                 }
-                sbSql.Append(sbSet.ToString().Trim(',')).Append(sbWhere.ToString());
-                ret = db.ExecuteNonQuery(sbSql.ToString(), pam);
+                sbSql.Append(sbSet.ToString().TrimEnd(',', ' ')).Append(sbWhere.ToString());
+                // As in Delete<T>(T model), a type with no primary key updates no row rather
+                // than every row.
+                ret = sbWhere.Length > 0 ? db.ExecuteNonQuery(sbSql.ToString(), pam) : 0;
             }
             catch (Exception ex)
             {
@@ -1114,7 +1117,7 @@ namespace DbHeapPer
                         {
                             origin.Add(new OleDbParameter("@" + p.Name, obj));
                         }
-                        else//处理非主键字段
+                        else if (!ValidateAttribute.IsIdentity(p))//处理非主键字段,跳过自增字段
                         {
                             pam.Add(new OleDbParameter("@" + p.Name, obj));
                         }
@@ -1124,7 +1127,7 @@ namespace DbHeapPer
                 {
                     pam.Add(op);
                 }
-                sbSql.Append(sbSet.ToString().TrimEnd(',')).Append(sbWhere.ToString());
+                sbSql.Append(sbSet.ToString().TrimEnd(',', ' ')).Append(sbWhere.ToString());
                 ret = db.ExecuteNonQuery(sbSql.ToString(), pam);
             }
             catch (Exception ex)

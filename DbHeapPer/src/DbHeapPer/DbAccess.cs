@@ -408,7 +408,8 @@ namespace DbHeapPer
                     cmd.Transaction = tx;
                     try
                     {
-                        // The SQL text is the key, so each statement can appear only once.
+                        // Each key's text is the SQL. A string key can appear only once; another key, such
+                        // as a StringBuilder, lets the same statement run more than once.
                         // Hashtable enumeration follows no set order, so the statements must not
                         // depend on running in the order they were added. Each value must be an
                         // OleDbParameter array or null; any other type fails the cast and rolls
