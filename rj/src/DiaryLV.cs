@@ -571,8 +571,8 @@ namespace rj
                     string path = "";
                     try
                     {
-                        // Clipboard calls can fail while another program holds the clipboard. The
-                        // catch reloads the body from the temp file and removes the temp folder.
+                        // Clipboard calls can fail while another program holds the clipboard. Once the
+                        // body is saved to the temp file, the catch reloads it and removes the folder.
                         Clipboard.Clear();
                         Directory.CreateDirectory(Application.StartupPath + "\\临时");
                         string name = "";
@@ -592,8 +592,11 @@ namespace rj
                     catch
                     {
                         MessageBox.Show("请求剪贴板失败，请关闭可能占用剪贴的程序或网页！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                        this.jm_trt_Content.Richtextbox.LoadFile(path);
-                        Directory.Delete(Application.StartupPath + "\\临时", true);
+                        if (File.Exists(path))
+                        {
+                            this.jm_trt_Content.Richtextbox.LoadFile(path);
+                            Directory.Delete(Application.StartupPath + "\\临时", true);
+                        }
                     }
                 }
             }
@@ -960,6 +963,10 @@ namespace rj
                 // archive. Every text value passes through SqlText, so embedded quotes are
                 // doubled.
                 this.diary.DiaryADD("insert into Diary(DiaryID,bianhao,Diarydate,DiaryType,XinQing,Weather,Theme,Content,shanchu) values('" + SqlText(this.jm_txt_DiaryID.Text) + "','','" + SqlText(this.jm_dtp_DiaryDate.Text) + "','" + SqlText(this.jm_cbox_diarytype.SelectedValue.ToString()) + "','" + SqlText(this.jm_pb_xinqing.Tag.ToString()) + "','" + SqlText(this.jm_pb_Weather.Tag.ToString()) + "','" + SqlText(this.jm_txt_Theme.Text.Trim()) + "','" + SqlText(filename) + "','0')");
+                // Switching to Update right after the insert makes the next Leave or timer tick
+                // update this DiaryID. Without it, a second row would be inserted; a failed insert
+                // stays in add mode.
+                this.moshi = "Update";
                 this.jm_trt_Content.Richtextbox.SaveFile(this.appfile + "\\" + this.jm_txt_DiaryID.Text + "\\" + filename);
                 ZipClass.ZipFile(this.appfile + "\\" + this.jm_txt_DiaryID.Text + ".rar", this.appfile + "\\" + this.jm_txt_DiaryID.Text);
                 Directory.Delete(this.appfile + "\\" + this.jm_txt_DiaryID.Text, true);
@@ -982,14 +989,14 @@ namespace rj
             {
                 string str = this.appfile + "\\" + this.jm_txt_DiaryID.Text + "\\" + this.jm_txt_DiaryID.Text + ".rtf";
                 string rar = this.appfile + "\\" + this.jm_txt_DiaryID.Text + ".rar";
-                // The old RTF and archive are removed before the database call. The new body is
-                // written and repacked only when the UPDATE reports at least one affected row.
-                File.Delete(str);
-                File.Delete(rar);
+                // The old RTF and archive are replaced only when the UPDATE reports at least one
+                // affected row; otherwise both stay as they were.
                 try
                 {
                     if (this.diary.DiaryUpdate("update Diary set Diarydate='" + SqlText(this.jm_dtp_DiaryDate.Text) + "',DiaryType='" + SqlText(this.jm_cbox_diarytype.SelectedValue.ToString()) + "',XinQing='" + SqlText(this.jm_pb_xinqing.Tag.ToString()) + "',Weather='" + SqlText(this.jm_pb_Weather.Tag.ToString()) + "',Theme='" + SqlText(this.jm_txt_Theme.Text.Trim()) + "',Content='" + SqlText(this.jm_txt_DiaryID.Text) + ".rtf' where DiaryID='" + SqlText(this.jm_txt_DiaryID.Text) + "'") > 0)
                     {
+                        File.Delete(str);
+                        File.Delete(rar);
                         this.jm_trt_Content.Richtextbox.SaveFile(str);
                         ZipClass.ZipFile(this.appfile + "\\" + this.jm_txt_DiaryID.Text + ".rar", this.appfile + "\\" + this.jm_txt_DiaryID.Text);
                         Directory.Delete(this.appfile + "\\" + this.jm_txt_DiaryID.Text, true);
@@ -1928,9 +1935,6 @@ namespace rj
                         }
                     }
                     this.DiaryADD();
-                    // Switching to Update right after the insert makes the next Leave or timer
-                    // tick update this DiaryID. Without it, a second row would be inserted.
-                    this.moshi = "Update";
                     this.WhereGet();
                     this.DiaryLieXing = this.jm_cbox_diarytype.SelectedValue.ToString();
                 }

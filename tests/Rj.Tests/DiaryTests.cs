@@ -115,6 +115,17 @@ namespace Rj.Tests
             Assert.Equal("公园散步 A walk in the park.", Body(again).Text.Trim());
             Assert.Equal("春游", F<TextBox>(again, "jm_txt_Theme").Text);
             Assert.Equal(Today, F<TextBox>(again, "jm_dtp_DiaryDate").Text);
+
+            // A save that finds its row gone keeps the stored body.
+            new Diary().DiaryUpdate("delete from Diary where DiaryID='" + id + "'");
+            Body(again).Text = "改过";
+            Call(again, "jm_trt_Content_Leave", null, EventArgs.Empty);
+            Assert.True(File.Exists(Path.Combine(Dir, "Diary", id + ".rar")));
+            // An insert refused because its ID was taken meanwhile stays in add mode.
+            var third = Open();
+            new Diary().DiaryUpdate("insert into Diary(DiaryID,shanchu) values('" + F<TextBox>(third, "jm_txt_DiaryID").Text + "','0')");
+            Write(third, "秋游", "爬山", "01");
+            Assert.Equal("ADD", F<string>(third, "moshi"));
         }
 
         [Fact]
