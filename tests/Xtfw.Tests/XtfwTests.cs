@@ -22,6 +22,7 @@ namespace Xtfw.Tests
         static readonly string Dir = Application.StartupPath, Bin = AppDomain.CurrentDomain.BaseDirectory;
         readonly List<Form> hosts = new List<Form>();
         readonly System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 100 };
+        int answered;
 
         public XtfwTests()
         {
@@ -39,7 +40,10 @@ namespace Xtfw.Tests
             answer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
                     f.DialogResult = DialogResult.Yes;
+                    answered++;
+                }
             };
             answer.Start();
         }
@@ -370,6 +374,11 @@ namespace Xtfw.Tests
             int port;
             List<string> got = Sink(out port);
             AddAdmin("123456");
+            var thrown = new List<Exception>();
+            Application.ThreadException += (s, e) => thrown.Add(e.Exception);
+            // With no mailbox yet the form opens, its sender box empty.
+            Assert.Equal(-1, F<ComboBox>(Show(new Frm_TuiJianYouJian()), "jm_cbox_FEmail").SelectedIndex);
+            Assert.Empty(thrown);
             jiajiemi j = new jiajiemi();
             new MailDAL().InsertMail("0001", "0001", j.jiami("zhang@example.cn"), j.jiami("zhang"), j.jiami("mailpw"), "07", "1");
             new User().UpdateUser("update duankou set server='" + port + "' where bianhaoID='07'");
@@ -379,7 +388,19 @@ namespace Xtfw.Tests
             Call(f, "ftq_ClickGD", "", "李四", "000001");
             F<TextBox>(f, "jm_txt_fjrname").Text = "张三";
             Assert.Contains("李四", F<TextBox>(f, "txtEContent").Text);
+            // A port that is no number fails the send with its message and leaves the form open.
+            new User().UpdateUser("update duankou set server='' where bianhaoID='07'");
+            int before = answered;
             Call(f, "btnSend_Click", null, EventArgs.Empty);
+            while (F<Thread>(f, "trd").IsAlive) { Application.DoEvents(); Thread.Sleep(50); }
+            Assert.False(f.IsDisposed);
+            Assert.Equal(before + 1, answered);
+            new User().UpdateUser("update duankou set server='" + port + "' where bianhaoID='07'");
+            // A second click while the send runs starts no second send.
+            Call(f, "btnSend_Click", null, EventArgs.Empty);
+            Thread send = F<Thread>(f, "trd");
+            Call(f, "btnSend_Click", null, EventArgs.Empty);
+            Assert.Same(send, F<Thread>(f, "trd"));
             for (int i = 0; i < 600 && !f.IsDisposed; i++) { Application.DoEvents(); Thread.Sleep(50); }
             lock (got)
             {

@@ -346,8 +346,8 @@ namespace xtfw
             base._isSaveData = true;
             //窗体初始化
             InitializeComponent();
-            // This lets FaEmail, running on the worker thread, read the text boxes and close the
-            // form directly.
+            // This lets FaEmail, running on the worker thread, read the text boxes directly; it
+            // closes the form through Invoke.
             Control.CheckForIllegalCrossThreadCalls = false;
         }
         #endregion 
@@ -356,9 +356,11 @@ namespace xtfw
         private void Frm_TuiJianYouJian_Load(object sender, EventArgs e)
         {
             FaJianEmail();
-            // This needs at least one configured mailbox, because index 0 does not exist on an
-            // empty list.
-            jm_cbox_FEmail.SelectedIndex = 0;
+            // With no configured mailbox the box stays empty, and sending asks for one.
+            if (jm_cbox_FEmail.Items.Count > 0)
+            {
+                jm_cbox_FEmail.SelectedIndex = 0;
+            }
         }
 
         #region 窗体自定义方法,加载发件箱邮箱
@@ -389,11 +391,11 @@ namespace xtfw
             {
                 MessageBox.Show(a);
             }
-            else
+            else if (trd == null || !trd.IsAlive)
             {
                 #region 发送邮件
                 // The send runs on its own thread so SMTP delays do not block the window; the
-                // result boxes are shown from that thread.
+                // result boxes are shown from that thread. A click while a send runs does nothing.
                 trd = new Thread(new ThreadStart(FaEmail));
                 trd.Start();
                 return;
@@ -405,10 +407,11 @@ namespace xtfw
         private void FaEmail()
         {
             // This runs on the worker thread. The form closes only when the send returned "成功"; on
-            // failure it stays open so the user can retry.
-            if (FaEmail(txtSEmail.Text.Trim()) == "成功")
+            // failure it stays open so the user can retry. The close runs on the form's own thread,
+            // unless the user has closed the form meanwhile.
+            if (FaEmail(txtSEmail.Text.Trim()) == "成功" && !this.IsDisposed)
             {
-                this.Close();
+                this.Invoke(new MethodInvoker(this.Close));
             }
             trd.Abort();
         }
@@ -427,9 +430,10 @@ namespace xtfw
             string biaoti = txtETitle.Text;
             string neirong = txtEContent.Text;
             string fuwuqi = dt2.Rows[0]["duankou.smtp"].ToString();
-            // The "server" column must hold integer text. Convert.ToInt32 runs outside both try
-            // blocks, so any other value ends the send with an exception.
-            int port = Convert.ToInt32(dt2.Rows[0]["server"].ToString());
+            // The "server" column should hold integer text. Any other value leaves port 0, which
+            // the send below refuses, so it ends with the failure message.
+            int port;
+            int.TryParse(dt2.Rows[0]["server"].ToString(), out port);
             string mingzi = dt2.Rows[0]["MailName"].ToString();
             string pwd = dt2.Rows[0]["MailPwd"].ToString();
             string FuJian = "";
