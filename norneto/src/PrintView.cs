@@ -18,8 +18,8 @@ namespace norneto
     {
         /// <summary>
         /// Wrap-line counts per printed line. Index 0 is the header row and index i+1 is data row
-        /// i. Each value is the number of extra wrapped lines, so 0 means a single line. Entries
-        /// are only ever added, so heights worked out for one job are reused by the next.
+        /// i. Each value is the number of extra wrapped lines, so 0 means a single line. HeadSet and
+        /// HeadSetP clear it for each new grid; a preview and its print share the heights.
         /// </summary>
         private List<int> RowHList = new List<int>();
         /// <summary>
@@ -152,7 +152,8 @@ namespace norneto
                             //复选项
                             if (dgrdv.Columns[printdgv.Columns[j].Name].CellType.ToString() == "System.Windows.Forms.DataGridViewCheckBoxCell")
                             {
-                                if (dgrdv.Rows[i].Cells[printdgv.Columns[j].Name].Value.ToString() == "0")
+                                string check = Convert.ToString(dgrdv.Rows[i].Cells[printdgv.Columns[j].Name].Value);
+                                if (check == "0" || check == "False" || check == "")
                                     printdgv.Rows[i].Cells[j].Value = "否";
                                 else
                                     printdgv.Rows[i].Cells[j].Value = "是";
@@ -171,6 +172,7 @@ namespace norneto
                 _dgv = new DataGridView[] { printdgv };
                 rowcount = 0;
                 rowindex = 0;
+                RowHList.Clear();
 
                 //初始化字段
                 headtitle = hdtle;//标题
@@ -261,7 +263,8 @@ namespace norneto
                             //复选项
                             if (dgrdv.Columns[printdgv.Columns[j].Name].CellType.ToString() == "System.Windows.Forms.DataGridViewCheckBoxCell")
                             {
-                                if (dgrdv.Rows[i].Cells[printdgv.Columns[j].Name].Value.ToString() == "0")
+                                string check = Convert.ToString(dgrdv.Rows[i].Cells[printdgv.Columns[j].Name].Value);
+                                if (check == "0" || check == "False" || check == "")
                                     printdgv.Rows[i].Cells[j].Value = "否";
                                 else
                                     printdgv.Rows[i].Cells[j].Value = "是";
@@ -276,6 +279,7 @@ namespace norneto
                 _dgv = new DataGridView[] { printdgv };
                 rowcount = 0;
                 rowindex = 0;
+                RowHList.Clear();
 
                 //初始化字段
                 headtitle = hdtle;//标题

@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using dal;
@@ -75,7 +77,8 @@ namespace Norneto.Tests
         [Fact]
         public void PrintPreviewOfNarrowColumnFinishes()
         {
-            bool printed = false;
+            bool printed = false, first = false;
+            string checks = null;
             Thread t = new Thread(() =>
             {
                 DataGridView g = new DataGridView { AllowUserToAddRows = false };
@@ -93,13 +96,28 @@ namespace Norneto.Tests
                 };
                 tm.Start();
                 pv.HeadSet(g, "好友表");
+                first = printed;
+                printed = false;
+                // The same view then prints another grid: a column wider than the page, and check
+                // boxes ticked, cleared and empty (the new row).
+                DataGridView g2 = new DataGridView();
+                g2.Columns.Add("memo", "备注");
+                g2.Columns[0].Width = 3000;
+                g2.Columns.Add(new DataGridViewCheckBoxColumn { Name = "ok", HeaderText = "在用" });
+                g2.Rows.Add("甲", true);
+                g2.Rows.Add("乙", false);
+                pv.HeadSet(g2, "备注表");
+                DataGridView shown = ((DataGridView[])typeof(PrintView).GetField("_dgv", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pv))[0];
+                checks = string.Join(",", shown.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ok"].Value));
                 tm.Stop();
             });
             t.SetApartmentState(ApartmentState.STA);
             t.IsBackground = true;
             t.Start();
             Assert.True(t.Join(30000), "print preview hangs");
+            Assert.True(first);
             Assert.True(printed);
+            Assert.Equal("是,否,否", checks);
         }
     }
 }
