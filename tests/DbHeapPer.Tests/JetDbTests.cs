@@ -31,7 +31,12 @@ namespace DbHeapPer.Tests
         /// <summary>DbAccess on that file, through the Jet connection string the code builds.</summary>
         internal static DbAccess Db(string file)
         {
-            return new DbAccess("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + file + ";Jet OLEDB:Database Password=x", ConType.ConnectStr);
+            return new DbAccess(Jet(file), ConType.ConnectStr);
+        }
+
+        static string Jet(string file)
+        {
+            return "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + file + ";Jet OLEDB:Database Password=x";
         }
 
         [Fact]
@@ -115,7 +120,7 @@ namespace DbHeapPer.Tests
             DbAccess db = Db(file);
             db.ExecuteNonQuery("create table Pet(Name Text(20), Kind Text(20), Seq int)");
             db.ExecuteNonQuery("create table Note(Text Text(20), Mood Text(20))");
-            var h = new DBHelperAccess("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + file + ";Jet OLEDB:Database Password=x", ConType.ConnectStr);
+            var h = new DBHelperAccess(Jet(file), ConType.ConnectStr);
             // Two rows that give the same statement, whose last property is an identity column.
             Assert.True(h.Transaction(new List<Pet> { new Pet { Name = "a", Kind = "cat" }, new Pet { Name = "b", Kind = "dog" } }));
             h.Insert(new Pet { Name = "c", Kind = "cow" });

@@ -375,9 +375,11 @@ namespace Xtfw.Tests
             List<string> got = Sink(out port);
             AddAdmin("123456");
             var thrown = new List<Exception>();
-            Application.ThreadException += (s, e) => thrown.Add(e.Exception);
+            ThreadExceptionEventHandler note = (s, e) => thrown.Add(e.Exception);
+            Application.ThreadException += note;
             // With no mailbox yet the form opens, its sender box empty.
             Assert.Equal(-1, F<ComboBox>(Show(new Frm_TuiJianYouJian()), "jm_cbox_FEmail").SelectedIndex);
+            Application.ThreadException -= note;
             Assert.Empty(thrown);
             jiajiemi j = new jiajiemi();
             new MailDAL().InsertMail("0001", "0001", j.jiami("zhang@example.cn"), j.jiami("zhang"), j.jiami("mailpw"), "07", "1");
